@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace LibraryXWaffe22.XWaffe
+{
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.xwaffe.de/schemata/behoerden/V2_2/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ZuPflegendesWaffenteil : Waffenteil
+    {
+    }
+}
