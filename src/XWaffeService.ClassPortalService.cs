@@ -4,7 +4,7 @@ using System.Security.Cryptography.X509Certificates;
 using jaltevio;
 using LibraryXWaffe22.PortalService;
 
-namespace LibraryXWaffe22
+namespace LibraryXWaffe22.Portal
 {
     class ClassPortalService
     {

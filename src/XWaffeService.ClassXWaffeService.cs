@@ -5,6 +5,18 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace LibraryXWaffe22
 {
+    [System.Runtime.InteropServices.Guid("6F1D0B1C-3E0A-4C57-9B61-0F4A2C9E7D21")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    [System.Runtime.InteropServices.ComVisible(true)]
+    public interface _ClassXWaffeService
+    {
+        [System.Runtime.InteropServices.DispId(1)]
+        bool Execute(ClassNwrCommunication NwrCommunication);
+
+        [System.Runtime.InteropServices.DispId(2)]
+        NwrErrorCode Execute2(ClassNwrCommunication NwrCommunication);
+    }
+
     [System.Runtime.InteropServices.Guid("2A17D3AB-90D4-4E69-A30A-09FCDC57715F")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisible(true)]

@@ -228,9 +228,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilKorrigieren_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilKorrigieren_v2_2Completed != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilKorrigieren_v2_2Completed(this, new WaffenteilKorrigieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new WaffenteilKorrigieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +258,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilSofortstorno_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilSofortstorno_v2_2Completed != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilSofortstorno_v2_2Completed(this, new WaffenteilSofortstorno_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new WaffenteilSofortstorno_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilZustaendigkeitswechsel_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilZustaendigkeitswechsel_v2_2Completed != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilZustaendigkeitswechsel_v2_2Completed(this, new WaffenteilZustaendigkeitswechsel_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new WaffenteilZustaendigkeitswechsel_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilErwerben_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilErwerben_v2_2Completed != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilErwerben_v2_2Completed(this, new WaffenteilErwerben_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new WaffenteilErwerben_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilUeberlassen_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilUeberlassen_v2_2Completed != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilUeberlassen_v2_2Completed(this, new WaffenteilUeberlassen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new WaffenteilUeberlassen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -378,9 +378,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilZerlegen_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilZerlegen_v2_2Completed != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilZerlegen_v2_2Completed(this, new WaffenteilZerlegen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new WaffenteilZerlegen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -73,7 +73,7 @@ namespace LibraryXWaffe22
             return Code<HerstellerbezeichnungCode>(Code.NwrId, ValueIfNull, FormatCatalogVersion(Code.CatalogVersion));
         }
 
-        public static MunitionsbezeichnungKaliberCode Code(jaltevio.xxWaffeKaliber Code, string ValueIfNull)
+        public static MunitionsbezeichnungKaliberCode Code(jaltevio.xxWaffeKaliber Code, string ValueIfNull = null)
         {
             if (string.IsNullOrEmpty(Code.NwrId))
             {

@@ -1303,7 +1303,7 @@ namespace LibraryXWaffe22
             Dest.HinweisId = Source.hinweisID;
             Dest.BetroffeneBehoerdeId = String.Join(", ", Source.betroffeneBehoerdeID);
             Dest.AktivitaetstypNwrId = Source.aktivitaetstyp.code;
-            CopyHinweiszuordung(Source.hinweiszuordung, Dest.Hinweiszuordung);
+            CopyHinweiszuordung(Source.hinweiszuordung, Dest.Hinweiszuordnung);
             CopyWeitereHinweisInformation(Source.weitereInformationen, Dest.WeitereInformationen);
             Dest.Erstellungsdatum = Source.erstellungsdatum;
             Dest.InitiierendeTransaktionId = Source.initiierendeTransaktionID;

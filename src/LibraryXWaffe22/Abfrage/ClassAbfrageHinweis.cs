@@ -46,7 +46,7 @@ namespace LibraryXWaffe22
         m_NwrCom.Leseprofil.AbfragegrundText = "Hinweisdaten ermitteln";
         m_NwrCom.Leseprofil.LesenInHistorie = false;
         m_NwrCom.Leseprofil.ZuLesendeObjektId = string.Join(",", antworthinweis.registrierterHinweisID);
-        if (executer.Execute() != jaltevio.EnumResult.ResultOk)
+        if (executer.Execute() != jaltevio.NwrErrorCode.Success)
           return false;
       }
       return true;

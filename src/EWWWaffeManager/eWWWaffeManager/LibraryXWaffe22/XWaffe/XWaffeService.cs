@@ -16,9 +16,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilZusammenbauen_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilZusammenbauen_v2_2Completed != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilZusammenbauen_v2_2Completed(this, new WaffenteilZusammenbauen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new WaffenteilZusammenbauen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -44,9 +44,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilWaffenteilEntnehmen_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilWaffenteilEntnehmen_v2_2Completed != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilWaffenteilEntnehmen_v2_2Completed(this, new WaffenteilWaffenteilEntnehmen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new WaffenteilWaffenteilEntnehmen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +72,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilWaffenteilHinzufuegen_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilWaffenteilHinzufuegen_v2_2Completed != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilWaffenteilHinzufuegen_v2_2Completed(this, new WaffenteilWaffenteilHinzufuegen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new WaffenteilWaffenteilHinzufuegen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilVerloren_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilVerloren_v2_2Completed != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilVerloren_v2_2Completed(this, new WaffenteilVerloren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new WaffenteilVerloren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilVernichten_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilVernichten_v2_2Completed != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilVernichten_v2_2Completed(this, new WaffenteilVernichten_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new WaffenteilVernichten_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +156,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilLoeschen_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilLoeschen_v2_2Completed != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilLoeschen_v2_2Completed(this, new WaffenteilLoeschen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new WaffenteilLoeschen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilNeuregistrieren_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilNeuregistrieren_v2_2Completed != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilNeuregistrieren_v2_2Completed(this, new WaffenteilNeuregistrieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new WaffenteilNeuregistrieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilFertigmelden_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilFertigmelden_v2_2Completed != null)) {
+            if ((this.bn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilFertigmelden_v2_2Completed(this, new WaffenteilFertigmelden_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bn(this, new WaffenteilFertigmelden_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilUnbrauchbarMachen_v2_2OperationCompleted(object arg) {
-            if ((this.WaffenteilUnbrauchbarMachen_v2_2Completed != null)) {
+            if ((this.bo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WaffenteilUnbrauchbarMachen_v2_2Completed(this, new WaffenteilUnbrauchbarMachen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bo(this, new WaffenteilUnbrauchbarMachen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisNeu_v2_2OperationCompleted(object arg) {
-            if ((this.ErlaubnisNeu_v2_2Completed != null)) {
+            if ((this.bp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ErlaubnisNeu_v2_2Completed(this, new ErlaubnisNeu_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bp(this, new ErlaubnisNeu_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisErstbefuellung_v2_2OperationCompleted(object arg) {
-            if ((this.ErlaubnisErstbefuellung_v2_2Completed != null)) {
+            if ((this.bq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ErlaubnisErstbefuellung_v2_2Completed(this, new ErlaubnisErstbefuellung_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bq(this, new ErlaubnisErstbefuellung_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisFortschreiben_v2_2OperationCompleted(object arg) {
-            if ((this.ErlaubnisFortschreiben_v2_2Completed != null)) {
+            if ((this.br != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ErlaubnisFortschreiben_v2_2Completed(this, new ErlaubnisFortschreiben_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.br(this, new ErlaubnisFortschreiben_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisKorrigieren_v2_2OperationCompleted(object arg) {
-            if ((this.ErlaubnisKorrigieren_v2_2Completed != null)) {
+            if ((this.bs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ErlaubnisKorrigieren_v2_2Completed(this, new ErlaubnisKorrigieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bs(this, new ErlaubnisKorrigieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -26,9 +26,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisLoeschen_v2_2OperationCompleted(object arg) {
-            if ((this.ErlaubnisLoeschen_v2_2Completed != null)) {
+            if ((this.bt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ErlaubnisLoeschen_v2_2Completed(this, new ErlaubnisLoeschen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bt(this, new ErlaubnisLoeschen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -54,9 +54,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisSofortstorno_v2_2OperationCompleted(object arg) {
-            if ((this.ErlaubnisSofortstorno_v2_2Completed != null)) {
+            if ((this.bu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ErlaubnisSofortstorno_v2_2Completed(this, new ErlaubnisSofortstorno_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bu(this, new ErlaubnisSofortstorno_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,9 +82,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisZustaendigkeitswechsel_v2_2OperationCompleted(object arg) {
-            if ((this.ErlaubnisZustaendigkeitswechsel_v2_2Completed != null)) {
+            if ((this.bv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ErlaubnisZustaendigkeitswechsel_v2_2Completed(this, new ErlaubnisZustaendigkeitswechsel_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bv(this, new ErlaubnisZustaendigkeitswechsel_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
