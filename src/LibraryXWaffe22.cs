@@ -134,27 +134,30 @@ namespace jaltevio
         ClassNwrRechercheprofil Rechercheprofil { get; }
 
         [DispId(1745027090)]
-        ClassNwrRueckmeldungdatenuebernahme Rueckmeldungdatenuebernahme { get; }
+        NwrRueckmeldung Rueckmeldung { get; set; }
 
         [DispId(1745027091)]
-        bool Simulation { get; }
+        ClassNwrRueckmeldungdatenuebernahme Rueckmeldungdatenuebernahme { get; }
 
         [DispId(1745027092)]
-        ClassNwrSuchergebnis Suchergebnis { get; }
+        bool Simulation { get; }
 
         [DispId(1745027093)]
-        ClassNwrSuchprofil Suchprofil { get; }
+        ClassNwrSuchergebnis Suchergebnis { get; }
 
         [DispId(1745027094)]
-        int VorgangsId { get; }
+        ClassNwrSuchprofil Suchprofil { get; }
 
         [DispId(1745027095)]
-        string ZustaendigkeitswechselErlaubnisId { get; }
+        int VorgangsId { get; }
 
         [DispId(1745027096)]
-        string ZustaendigkeitswechselPersonId { get; }
+        string ZustaendigkeitswechselErlaubnisId { get; }
 
         [DispId(1745027097)]
+        string ZustaendigkeitswechselPersonId { get; }
+
+        [DispId(1745027098)]
         string ZustaendigkeitswechselWaffeId { get; }
 
         [DispId(1610809344)]
@@ -3213,7 +3216,6 @@ namespace jaltevio
         [DispId(1610809345)]
         void Update();
     }
-
     /// <summary>
     /// Enum EnumNwrNachricht 
     /// </summary>
@@ -3292,7 +3294,8 @@ namespace jaltevio
         NwrNachrichtHinweisNeu = 70,
         NwrNachrichtHinweisLoeschen = 71,
         NwrNachrichtWaffeNeuregistrieren = 72,
-        NwrNachrichtWaffenteilNeuregistrieren = 73
+        NwrNachrichtWaffenteilNeuregistrieren = 73,
+        NwrNachrichtWaffeZustaendigkeitswechsel = 74
     }
 
     /// <summary>

@@ -49,9 +49,7 @@ namespace LibraryXWaffe22
 
         private bool Erstbefuellung_Simulation()
         {
-            if (m_Person.IdPersonArt == (int)PersonArt.NatuerlichePerson
-                || m_Person.IdPersonArt == (int)PersonArt.SonstigeErsuchen
-                )
+            if (IsNatuerlichePerson())
             {
                 ClassNatuerlichePerson<ErstbefuellteNatuerlichePerson> person =
                     new ClassNatuerlichePerson<ErstbefuellteNatuerlichePerson>(m_NwrCom);
@@ -80,6 +78,121 @@ namespace LibraryXWaffe22
         }
 
 
+        // IdPersonArt des Hosts
+        private enum PersonArt
+        {
+            NatuerlichePerson = 1,
+            SonstigeErsuchen = 3
+        }
+
+        private bool IsNatuerlichePerson()
+        {
+            return m_Person.IdPersonArt == (int)PersonArt.NatuerlichePerson
+                || m_Person.IdPersonArt == (int)PersonArt.SonstigeErsuchen
+                ;
+        }
+
+        private object CreatePerson<TNatuerlich, TNichtnatuerlich>()
+            where TNatuerlich : NatuerlichePerson, new()
+            where TNichtnatuerlich : NichtnatuerlichePerson, new()
+        {
+            if (IsNatuerlichePerson())
+            {
+                return new ClassNatuerlichePerson<TNatuerlich>(m_NwrCom).Person;
+            }
+            return new ClassNichtnatuerlichePerson<TNichtnatuerlich>(m_NwrCom).Person;
+        }
+
+        public bool Neu()
+        {
+            if (m_NwrCom.Simulation)
+            {
+                return Neu_Simulation();
+            }
+            else
+            {
+                return Neu_Nwr();
+            }
+        }
+
+        private bool Neu_Simulation()
+        {
+            if (IsNatuerlichePerson())
+            {
+                return Validate(new ClassNatuerlichePerson<ZuPflegendeNatuerlichePerson>(m_NwrCom).Person);
+            }
+            return Validate(new ClassNichtnatuerlichePerson<ZuPflegendeNichtnatuerlichePerson>(m_NwrCom).Person);
+        }
+
+        private bool Neu_Nwr()
+        {
+            mitteilungpersonneu500 anfrage = new mitteilungpersonneu500();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.nachrichteninhalt = new mitteilungpersonneu500Nachrichteninhalt();
+            anfrage.nachrichteninhalt.Item = CreatePerson<ZuPflegendeNatuerlichePerson, ZuPflegendeNichtnatuerlichePerson>();
+
+            return Rueckmeldung(m_Service.PersonNeu_v2_2(anfrage));
+        }
+
+        public bool Korrigieren()
+        {
+            mitteilungpersonkorrigieren520 anfrage = new mitteilungpersonkorrigieren520();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.Item = CreatePerson<ZuPflegendeNatuerlichePerson, ZuPflegendeNichtnatuerlichePerson>();
+
+            return Rueckmeldung(m_Service.PersonKorrigieren_v2_2(anfrage));
+        }
+
+        public bool Sofortstorno()
+        {
+            mitteilungpersonsofortstorno530 anfrage = new mitteilungpersonsofortstorno530();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.personID = m_Person.NwrId;
+
+            return Rueckmeldung(m_Service.PersonSofortstorno_v2_2(anfrage));
+        }
+
+        public bool Loeschen()
+        {
+            mitteilungpersonloeschen570 anfrage = new mitteilungpersonloeschen570();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.personID = m_Person.NwrId;
+
+            return Rueckmeldung(m_Service.PersonLoeschen_v2_2(anfrage));
+        }
+
+        public bool StammIdNeu()
+        {
+            mitteilungpersonpersonenstammIDneu550 anfrage = new mitteilungpersonpersonenstammIDneu550();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.personID = m_Person.NwrId;
+
+            return Rueckmeldung(m_Service.PersonStammIdNeu_v2_2(anfrage));
+        }
+
+        private bool Erstbefuellung_Nwr()
+        {
+            mitteilungpersonerstbefuellung590 anfrage = new mitteilungpersonerstbefuellung590();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.Item = CreatePerson<ErstbefuellteNatuerlichePerson, ErstbefuellteNichtnatuerlichePerson>();
+
+            return Rueckmeldung(m_Service.PersonErstbefuellung_v2_2(anfrage));
+        }
+
+        private bool Rueckmeldung(rueckmeldungmeldung910 antwort)
+        {
+            ClassCopy.CopyRueckmeldung(antwort, m_NwrCom);
+            m_NwrCom.NwrId = antwort.registrierteNatuerlichePersonID ?? antwort.registrierteNichtnatuerlichePersonID;
+
+            return true;
+        }
+
         private void AddWarning(string Text)
         {
             ClassNwrFehler fehler = m_NwrCom.Fehler;
@@ -101,7 +214,7 @@ namespace LibraryXWaffe22
         }
 
 
-        private bool Validate(ErstbefuellteNichtnatuerlichePerson Person)
+        private bool Validate(NichtnatuerlichePerson Person)
         {
             if (string.IsNullOrEmpty(Person.name))
         {
@@ -127,7 +240,7 @@ namespace LibraryXWaffe22
             return (m_NwrCom.Fehler.Count == 0);
         }
 
-        private bool Validate(ErstbefuellteNatuerlichePerson Person)
+        private bool Validate(NatuerlichePerson Person)
         {
             if (!Person.zustaendigeBehoerdeGewAufenthaltSpecified)
             {

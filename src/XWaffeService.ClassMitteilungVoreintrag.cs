@@ -52,6 +52,64 @@ namespace LibraryXWaffe22
         }
 
         
+        private bool Neu_Nwr()
+        {
+            mitteilungvoreintragneu800 anfrage = new mitteilungvoreintragneu800();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegenderVoreintrag = new ClassVoreintrag<ZuPflegenderVoreintrag>(m_NwrCom).Voreintrag;
+
+            return Rueckmeldung(m_Service.VoreintragNeu_v2_2(anfrage));
+        }
+
+        public bool Fortschreiben()
+        {
+            mitteilungvoreintragfortschreiben810 anfrage = new mitteilungvoreintragfortschreiben810();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegenderVoreintrag = new ClassVoreintrag<ZuPflegenderVoreintrag>(m_NwrCom).Voreintrag;
+
+            return Rueckmeldung(m_Service.VoreintragFortschreiben_v2_2(anfrage));
+        }
+
+        public bool Korrigieren()
+        {
+            mitteilungvoreintragkorrigieren820 anfrage = new mitteilungvoreintragkorrigieren820();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegenderVoreintrag = new ClassVoreintrag<ZuPflegenderVoreintrag>(m_NwrCom).Voreintrag;
+
+            return Rueckmeldung(m_Service.VoreintragKorrigieren_v2_2(anfrage));
+        }
+
+        public bool Sofortstorno()
+        {
+            mitteilungvoreintragsofortstorno830 anfrage = new mitteilungvoreintragsofortstorno830();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.voreintragID = new ClassVoreintrag<ZuPflegenderVoreintrag>(m_NwrCom).Voreintrag.voreintragID;
+
+            return Rueckmeldung(m_Service.VoreintragSofortstorno_v2_2(anfrage));
+        }
+
+        public bool Loeschen()
+        {
+            mitteilungvoreintragloeschen870 anfrage = new mitteilungvoreintragloeschen870();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.voreintragID = new ClassVoreintrag<ZuPflegenderVoreintrag>(m_NwrCom).Voreintrag.voreintragID;
+
+            return Rueckmeldung(m_Service.VoreintragLoeschen_v2_2(anfrage));
+        }
+
+        private bool Rueckmeldung(rueckmeldungmeldung910 antwort)
+        {
+            ClassCopy.CopyRueckmeldung(antwort, m_NwrCom);
+            m_NwrCom.NwrId = antwort.registrierterVoreintragID;
+
+            return true;
+        }
+
         private void AddWarning(string Text)
         {
             ClassNwrFehler fehler = m_NwrCom.Fehler;

@@ -46,6 +46,175 @@ namespace LibraryXWaffe22
             return true;
         }
 
+        public bool Neu()
+        {
+            if (m_NwrCom.Simulation)
+            {
+                return Neu_Simulation();
+            }
+            else
+            {
+                return Neu_Nwr();
+            }
+        }
+
+        private bool Neu_Simulation()
+        {
+            ClassWaffe<ZuRegistrierendeWaffe> waffe = new ClassWaffe<ZuRegistrierendeWaffe>(m_NwrCom);
+
+            return Validate(waffe.Waffe);
+        }
+
+        private bool Neu_Nwr()
+        {
+            mitteilungwaffeneu600 anfrage = new mitteilungwaffeneu600();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuRegistrierendeWaffe = new ClassWaffe<ZuRegistrierendeWaffe>(m_NwrCom).Waffe;
+
+            return Rueckmeldung(m_Service.WaffeNeu_v2_2(anfrage));
+        }
+
+        public bool Fortschreiben()
+        {
+            mitteilungwaffefortschreiben610 anfrage = new mitteilungwaffefortschreiben610();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeWaffe = new ClassWaffe<ZuPflegendeWaffe>(m_NwrCom).Waffe;
+
+            return Rueckmeldung(m_Service.WaffeFortschreiben_v2_2(anfrage));
+        }
+
+        public bool Korrigieren()
+        {
+            mitteilungwaffekorrigieren620 anfrage = new mitteilungwaffekorrigieren620();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeWaffe = new ClassWaffe<ZuPflegendeWaffe>(m_NwrCom).Waffe;
+
+            return Rueckmeldung(m_Service.WaffeKorrigieren_v2_2(anfrage));
+        }
+
+        public bool Sofortstorno()
+        {
+            mitteilungwaffesofortstorno630 anfrage = new mitteilungwaffesofortstorno630();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.waffeID = new ClassWaffe<ZuPflegendeWaffe>(m_NwrCom).Waffe.waffeID;
+
+            return Rueckmeldung(m_Service.WaffeSofortstorno_v2_2(anfrage));
+        }
+
+        public bool Loeschen()
+        {
+            mitteilungwaffeloeschen670 anfrage = new mitteilungwaffeloeschen670();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.waffeID = new ClassWaffe<ZuPflegendeWaffe>(m_NwrCom).Waffe.waffeID;
+
+            return Rueckmeldung(m_Service.WaffeLoeschen_v2_2(anfrage));
+        }
+
+        public bool NeuRegistrieren()
+        {
+            mitteilungwaffeneuregistrieren668 anfrage = new mitteilungwaffeneuregistrieren668();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuRegistrierendeWaffe = new ClassWaffe<ZuRegistrierendeWaffe>(m_NwrCom).Waffe;
+
+            return Rueckmeldung(m_Service.WaffeNeuregistrieren_v2_2(anfrage));
+        }
+
+        public bool Erwerben()
+        {
+            mitteilungwaffeerwerben651 anfrage = new mitteilungwaffeerwerben651();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeAktivitaet = new ClassAktivitaet<ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet;
+
+            return Rueckmeldung(m_Service.WaffeErwerben_v2_2(anfrage));
+        }
+
+        public bool Ueberlassen()
+        {
+            mitteilungwaffeueberlassen652 anfrage = new mitteilungwaffeueberlassen652();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeAktivitaet = new ClassAktivitaet<ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet;
+
+            return Rueckmeldung(m_Service.WaffeUeberlassen_v2_2(anfrage));
+        }
+
+        public bool Zerlegen()
+        {
+            mitteilungwaffezerlegen653 anfrage = new mitteilungwaffezerlegen653();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeAktivitaet = new ClassAktivitaet<ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet;
+
+            return Rueckmeldung(m_Service.WaffeZerlegen_v2_2(anfrage));
+        }
+
+        public bool Zusammenbauen()
+        {
+            mitteilungwaffezusammenbauen654 anfrage = new mitteilungwaffezusammenbauen654();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeAktivitaet = new ClassAktivitaet<ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet;
+
+            return Rueckmeldung(m_Service.WaffeZusammenbauen_v2_2(anfrage));
+        }
+
+        public bool Waffenteil_Entnehmen()
+        {
+            mitteilungwaffewaffenteilEntnehmen655 anfrage = new mitteilungwaffewaffenteilEntnehmen655();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeAktivitaet = new ClassAktivitaet<ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet;
+
+            return Rueckmeldung(m_Service.WaffeWaffenteilEntnehmen_v2_2(anfrage));
+        }
+
+        public bool Waffenteil_Hinzufuegen()
+        {
+            mitteilungwaffewaffenteilHinzufuegen656 anfrage = new mitteilungwaffewaffenteilHinzufuegen656();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeAktivitaet = new ClassAktivitaet<ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet;
+
+            return Rueckmeldung(m_Service.WaffeWaffenteilHinzufuegen_v2_2(anfrage));
+        }
+
+        public bool Vernichten()
+        {
+            mitteilungwaffevernichten657 anfrage = new mitteilungwaffevernichten657();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeAktivitaet = new ClassAktivitaet<ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet;
+
+            return Rueckmeldung(m_Service.WaffeVernichten_v2_2(anfrage));
+        }
+
+        public bool Verloren()
+        {
+            mitteilungwaffeverloren658 anfrage = new mitteilungwaffeverloren658();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeAktivitaet = new ClassAktivitaet<ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet;
+
+            return Rueckmeldung(m_Service.WaffeVerloren_v2_2(anfrage));
+        }
+
+        public bool UnbrauchbarMachen()
+        {
+            mitteilungwaffeunbrauchbarMachen665 anfrage = new mitteilungwaffeunbrauchbarMachen665();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeAktivitaet = new ClassAktivitaet<ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet;
+
+            return Rueckmeldung(m_Service.WaffeUnbrauchbarMachen_v2_2(anfrage));
+        }
+
         public bool Erstbefuellung()
         {
             if (m_NwrCom.Simulation)
@@ -63,6 +232,24 @@ namespace LibraryXWaffe22
             ClassWaffe<ErstbefuellteWaffe> waffe = new ClassWaffe<ErstbefuellteWaffe>(m_NwrCom);
 
             return Validate(waffe.Waffe);
+        }
+
+        private bool Erstbefuellung_Nwr()
+        {
+            mitteilungwaffeerstbefuellung690 anfrage = new mitteilungwaffeerstbefuellung690();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.erstbefuellteWaffe = new ClassWaffe<ErstbefuellteWaffe>(m_NwrCom).Waffe;
+
+            return Rueckmeldung(m_Service.WaffeErstbefuellung_v2_2(anfrage));
+        }
+
+        private bool Rueckmeldung(rueckmeldungmeldung910 antwort)
+        {
+            ClassCopy.CopyRueckmeldung(antwort, m_NwrCom);
+            m_NwrCom.NwrId = antwort.registrierteWaffeID;
+
+            return true;
         }
 
         private void AddWarning(string Text)
@@ -85,7 +272,7 @@ namespace LibraryXWaffe22
             fehler.Update();
         }
 
-        private bool Validate(ErstbefuellteWaffe Waffe)
+        private bool Validate(Waffe Waffe)
         {
             if (Waffe.herstellerbezeichnung == null || Waffe.herstellerbezeichnung.Length != 1)
             {

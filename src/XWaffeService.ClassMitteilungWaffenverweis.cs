@@ -51,6 +51,64 @@ namespace LibraryXWaffe22
             return Validate(waffenverweis.Waffenverweis);
         }
 
+        private bool Neu_Nwr()
+        {
+            mitteilungwaffenverweisneu300 anfrage = new mitteilungwaffenverweisneu300();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegenderWaffenverweis = new ClassWaffenverweis<ZuPflegenderWaffenverweis>(m_NwrCom).Waffenverweis;
+
+            return Rueckmeldung(m_Service.WaffenverweisNeu_v2_2(anfrage));
+        }
+
+        public bool Fortschreiben()
+        {
+            mitteilungwaffenverweisfortschreiben310 anfrage = new mitteilungwaffenverweisfortschreiben310();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegenderWaffenverweis = new ClassWaffenverweis<ZuPflegenderWaffenverweis>(m_NwrCom).Waffenverweis;
+
+            return Rueckmeldung(m_Service.WaffenverweisFortschreiben_v2_2(anfrage));
+        }
+
+        public bool Korrigieren()
+        {
+            mitteilungwaffenverweiskorrigieren320 anfrage = new mitteilungwaffenverweiskorrigieren320();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegenderWaffenverweis = new ClassWaffenverweis<ZuPflegenderWaffenverweis>(m_NwrCom).Waffenverweis;
+
+            return Rueckmeldung(m_Service.WaffenverweisKorrigieren_v2_2(anfrage));
+        }
+
+        public bool Sofortstorno()
+        {
+            mitteilungwaffenverweissofortstorno330 anfrage = new mitteilungwaffenverweissofortstorno330();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.waffenverweisID = new ClassWaffenverweis<ZuPflegenderWaffenverweis>(m_NwrCom).Waffenverweis.waffenverweisID;
+
+            return Rueckmeldung(m_Service.WaffenverweisSofortstorno_v2_2(anfrage));
+        }
+
+        public bool Loeschen()
+        {
+            mitteilungwaffenverweisloeschen370 anfrage = new mitteilungwaffenverweisloeschen370();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.waffenverweisID = new ClassWaffenverweis<ZuPflegenderWaffenverweis>(m_NwrCom).Waffenverweis.waffenverweisID;
+
+            return Rueckmeldung(m_Service.WaffenverweisLoeschen_v2_2(anfrage));
+        }
+
+        private bool Rueckmeldung(rueckmeldungmeldung910 antwort)
+        {
+            ClassCopy.CopyRueckmeldung(antwort, m_NwrCom);
+            m_NwrCom.NwrId = antwort.registrierterWaffenverweisID;
+
+            return true;
+        }
+
         private void AddError(string Text)
         {
             ClassNwrFehler fehler = m_NwrCom.Fehler;

@@ -15,6 +15,9 @@ namespace LibraryXWaffe22
 
         [System.Runtime.InteropServices.DispId(2)]
         NwrErrorCode Execute2(ClassNwrCommunication NwrCommunication);
+
+        [System.Runtime.InteropServices.DispId(3)]
+        string GetCertificateExpirationDateString(ClassNwrCommunication NwrCommunication);
     }
 
     [System.Runtime.InteropServices.Guid("2A17D3AB-90D4-4E69-A30A-09FCDC57715F")]
@@ -61,7 +64,7 @@ namespace LibraryXWaffe22
             return executer.Execute();
         }
 
-        private static string GetCertificateExpirationDateString(ClassNwrCommunication NwrCommunication)
+        public string GetCertificateExpirationDateString(ClassNwrCommunication NwrCommunication)
         {
             X509Certificate2 cert = Certificate.GetCertificateFromConfig(NwrCommunication.Config);
             if (cert == null)

@@ -191,6 +191,12 @@ namespace LibraryXWaffe22
                             ClassMitteilungWaffe.Erstbefuellung();
                             break;
                         }
+                    case jaltevio.EnumNwrNachricht.NwrNachrichtWaffeZustaendigkeitswechsel:
+                        {
+                            ClassMitteilungWaffe = new ClassMitteilungWaffe(NwrCommunication);
+                            ClassMitteilungWaffe.Zustaendigkeitswechsel();
+                            break;
+                        }
                     case jaltevio.EnumNwrNachricht.NwrNachrichtWaffeErwerben:
                         {
                             ClassMitteilungWaffe = new ClassMitteilungWaffe(NwrCommunication);

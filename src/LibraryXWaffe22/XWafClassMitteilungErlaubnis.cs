@@ -71,6 +71,93 @@ namespace LibraryXWaffe22
         }
 
 
+        public bool Neu()
+        {
+            if (m_NwrCom.Simulation)
+            {
+                return Neu_Simulation();
+            }
+            else
+            {
+                return Neu_Nwr();
+            }
+        }
+
+        private bool Neu_Simulation()
+        {
+            ClassErlaubnis<ZuPflegendeErlaubnis> ClassE = new ClassErlaubnis<ZuPflegendeErlaubnis>(m_NwrCom);
+
+            return Validate(ClassE.Erlaubnis);
+        }
+
+        private bool Neu_Nwr()
+        {
+            mitteilungerlaubnisneu700 anfrage = new mitteilungerlaubnisneu700();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeErlaubnis = new ClassErlaubnis<ZuPflegendeErlaubnis>(m_NwrCom).Erlaubnis;
+
+            return Rueckmeldung(m_Service.ErlaubnisNeu_v2_2(anfrage));
+        }
+
+        public bool Fortschreiben()
+        {
+            mitteilungerlaubnisfortschreiben710 anfrage = new mitteilungerlaubnisfortschreiben710();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeErlaubnis = new ClassErlaubnis<ZuPflegendeErlaubnis>(m_NwrCom).Erlaubnis;
+
+            return Rueckmeldung(m_Service.ErlaubnisFortschreiben_v2_2(anfrage));
+        }
+
+        public bool Korrigieren()
+        {
+            mitteilungerlaubniskorrigieren720 anfrage = new mitteilungerlaubniskorrigieren720();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.zuPflegendeErlaubnis = new ClassErlaubnis<ZuPflegendeErlaubnis>(m_NwrCom).Erlaubnis;
+
+            return Rueckmeldung(m_Service.ErlaubnisKorrigieren_v2_2(anfrage));
+        }
+
+        public bool Sofortstorno()
+        {
+            mitteilungerlaubnissofortstorno730 anfrage = new mitteilungerlaubnissofortstorno730();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.erlaubnisID = new ClassErlaubnis<ZuPflegendeErlaubnis>(m_NwrCom).Erlaubnis.erlaubnisID;
+
+            return Rueckmeldung(m_Service.ErlaubnisSofortstorno_v2_2(anfrage));
+        }
+
+        public bool Loeschen()
+        {
+            mitteilungerlaubnisloeschen770 anfrage = new mitteilungerlaubnisloeschen770();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.erlaubnisID = new ClassErlaubnis<ZuPflegendeErlaubnis>(m_NwrCom).Erlaubnis.erlaubnisID;
+
+            return Rueckmeldung(m_Service.ErlaubnisLoeschen_v2_2(anfrage));
+        }
+
+        private bool Erstbefuellung_Nwr()
+        {
+            mitteilungerlaubniserstbefuellung790 anfrage = new mitteilungerlaubniserstbefuellung790();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.erstbefuellteErlaubnis = new ClassErlaubnis<ErstbefuellteErlaubnis>(m_NwrCom).Erlaubnis;
+
+            return Rueckmeldung(m_Service.ErlaubnisErstbefuellung_v2_2(anfrage));
+        }
+
+        private bool Rueckmeldung(rueckmeldungmeldung910 antwort)
+        {
+            ClassCopy.CopyRueckmeldung(antwort, m_NwrCom);
+            m_NwrCom.NwrId = antwort.registrierteErlaubnisID;
+
+            return true;
+        }
+
         private void AddWarning(string Text)
         {
             ClassNwrFehler Fehler = m_NwrCom.Fehler;
@@ -91,7 +178,7 @@ namespace LibraryXWaffe22
         }
 
 
-        private bool Validate(ErstbefuellteErlaubnis Erlaubnis)
+        private bool Validate(Erlaubnis Erlaubnis)
         {
             /* Validation Rules:
              * - there must be at least one person with role "1" = Erlaubnisinhaber

@@ -1269,6 +1269,30 @@ namespace LibraryXWaffe22
             Dest.Update();
         }
 
+        public static void CopyRueckmeldung(rueckmeldungmeldung910 Source, jaltevio.ClassNwrCommunication Dest)
+        {
+            if (Source == null || Dest == null)
+                return;
+
+            CopyFehler(Source.fehlermeldung, Dest.Fehler);
+
+            jaltevio.NwrRueckmeldung Rueckmeldung = new jaltevio.NwrRueckmeldung();
+            Rueckmeldung.RegistrierteWaffeId = Source.registrierteWaffeID;
+            Rueckmeldung.RegistrierteWaffenteilId = Source.registriertesWaffenteilID;
+            Rueckmeldung.RegistrierteErlaubnisId = Source.registrierteErlaubnisID;
+            Rueckmeldung.RegistrierteNatuerlichePersonId = Source.registrierteNatuerlichePersonID;
+            Rueckmeldung.RegistrierteNichtnatuerlichePersonId = Source.registrierteNichtnatuerlichePersonID;
+            Rueckmeldung.RegistrierteBehoerdeId = Source.registrierteBehoerdeID;
+            Rueckmeldung.RegistriertePersonenstammId = Source.registriertePersonenstammID;
+            Rueckmeldung.RegistrierteAktivitaetId = Source.registrierteAktivitaetID;
+            Rueckmeldung.RegistrierterVoreintragId = Source.registrierterVoreintragID;
+            Rueckmeldung.RegistrierteVoreintragWaffenteilId = Source.registrierterVoreintragWaffenteilID;
+            Rueckmeldung.RegistrierteWaffenverweisId = Source.registrierterWaffenverweisID;
+            Rueckmeldung.RegistrierterHinweisId = Source.registrierterHinweisID;
+            Rueckmeldung.RegistrierterAntragId = Source.registrierterAntragID;
+            Dest.Rueckmeldung = Rueckmeldung;
+        }
+
         public static void CopyRueckmeldungdatenuebernahme(rueckmeldungdatenuebernahme920 Source, jaltevio.ClassNwrRueckmeldungdatenuebernahme Dest)
         {
             if (Source == null || Dest == null)
@@ -1624,6 +1648,19 @@ namespace LibraryXWaffe22
             if (t == typeof(Waffe)) CopyWaffe((Waffe)Source.unbrauchbareWaffeWaffenteil.Item, Dest.UnbrauchbareWaffe, 1);
             else if (t == typeof(Waffenteil)) CopyWaffenteil((Waffenteil)Source.unbrauchbareWaffeWaffenteil.Item, Dest.UnbrauchbaresWaffenteil, 1);
             Dest.DatumUnbrauchbarmachung = Source.datumUnbrauchbarmachung;
+            Dest.Update();
+        }
+
+        private static void CopyAngabenBearbeitungBlockierung(AngabenBearbeitungBlockierung Source, jaltevio.ClassNwrAngabenBearbeitungBlockierung Dest)
+        {
+            if (Source == null || Dest == null)
+                return;
+
+            Dest.AddNew();
+            Type t = Source.bearbeiteteWaffeWaffenteil.Item.GetType();
+            if (t == typeof(Waffe)) CopyWaffe((Waffe)Source.bearbeiteteWaffeWaffenteil.Item, Dest.BearbeiteteWaffe, 1);
+            else if (t == typeof(Waffenteil)) CopyWaffenteil((Waffenteil)Source.bearbeiteteWaffeWaffenteil.Item, Dest.BearbeitetesWaffenteil, 1);
+            Dest.Bearbeitungsdatum = Source.bearbeitungsdatum;
             Dest.Update();
         }
 

@@ -25,5 +25,23 @@ namespace LibraryXWaffe22.Mitteilungen
             }
             m_Service = null;
         }
+
+        public bool Sofortstorno()
+        {
+            XWaffe.mitteilungaktivitaetsofortstorno1330 anfrage = new XWaffe.mitteilungaktivitaetsofortstorno1330();
+
+            anfrage.kopf = ClassNachrichtenkopf.CreateNachrichtenkopf(m_NwrCom);
+            anfrage.aktivitaetID = new ClassAktivitaet<XWaffe.ZuPflegendeAktivitaet>(m_NwrCom).Aktivitaet.aktivitaetID;
+
+            return Rueckmeldung(m_Service.AktivitaetSofortstorno_v2_2(anfrage));
+        }
+
+        private bool Rueckmeldung(XWaffe.rueckmeldungmeldung910 antwort)
+        {
+            ClassCopy.CopyRueckmeldung(antwort, m_NwrCom);
+            m_NwrCom.NwrId = antwort.registrierteAktivitaetID;
+
+            return true;
+        }
     }
 }

@@ -635,7 +635,9 @@ namespace LibraryXWaffe22.XWaffe {
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RegistrierteErlaubnis))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GefundeneErlaubnis))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ZuPflegendeErlaubnis))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ErstbefuellteErlaubnis))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ZuPflegenderAntrag))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RegistrierterAntrag))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
     [System.SerializableAttribute()]
@@ -942,7 +944,25 @@ namespace LibraryXWaffe22.XWaffe {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
+    public partial class ZuPflegendeErlaubnis : Erlaubnis {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
     public partial class ErstbefuellteErlaubnis : Erlaubnis {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
+    public partial class ZuPflegenderAntrag : Erlaubnis {
     }
     
     /// <remarks/>
@@ -3780,6 +3800,7 @@ namespace LibraryXWaffe22.XWaffe {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ZuPflegenderHinweis))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RegistrierterHinweis))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
     [System.SerializableAttribute()]
@@ -3956,6 +3977,15 @@ namespace LibraryXWaffe22.XWaffe {
                 this.angelegtAmFieldSpecified = value;
             }
         }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
+    public partial class ZuPflegenderHinweis : Hinweis {
     }
     
     /// <remarks/>
@@ -4155,6 +4185,31 @@ namespace LibraryXWaffe22.XWaffe {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
     public partial class AngabenBearbeitungBlockierung {
+
+        private WaffeOderWaffenteil bearbeiteteWaffeWaffenteilField;
+
+        private System.DateTime bearbeitungsdatumField;
+
+        /// <remarks/>
+        public WaffeOderWaffenteil bearbeiteteWaffeWaffenteil {
+            get {
+                return this.bearbeiteteWaffeWaffenteilField;
+            }
+            set {
+                this.bearbeiteteWaffeWaffenteilField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime bearbeitungsdatum {
+            get {
+                return this.bearbeitungsdatumField;
+            }
+            set {
+                this.bearbeitungsdatumField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -5088,6 +5143,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5095,6 +5152,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -5111,6 +5178,32 @@ namespace LibraryXWaffe22.XWaffe {
         private Nachrichtenkopf kopfField;
 
         private FehlerRegister[] fehlermeldungField;
+
+        private string registrierteWaffeIDField;
+
+        private string registriertesWaffenteilIDField;
+
+        private string registrierteErlaubnisIDField;
+
+        private string registrierteNatuerlichePersonIDField;
+
+        private string registrierteNichtnatuerlichePersonIDField;
+
+        private string registrierteBehoerdeIDField;
+
+        private string registriertePersonenstammIDField;
+
+        private string registrierteAktivitaetIDField;
+
+        private string registrierterVoreintragIDField;
+
+        private string registrierterVoreintragWaffenteilIDField;
+
+        private string registrierterWaffenverweisIDField;
+
+        private string registrierterHinweisIDField;
+
+        private string registrierterAntragIDField;
 
         /// <remarks/>
         public Nachrichtenkopf kopf {
@@ -5132,6 +5225,136 @@ namespace LibraryXWaffe22.XWaffe {
                 this.fehlermeldungField = value;
             }
         }
+
+        /// <remarks/>
+        public string registrierteWaffeID {
+            get {
+                return this.registrierteWaffeIDField;
+            }
+            set {
+                this.registrierteWaffeIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registriertesWaffenteilID {
+            get {
+                return this.registriertesWaffenteilIDField;
+            }
+            set {
+                this.registriertesWaffenteilIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierteErlaubnisID {
+            get {
+                return this.registrierteErlaubnisIDField;
+            }
+            set {
+                this.registrierteErlaubnisIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierteNatuerlichePersonID {
+            get {
+                return this.registrierteNatuerlichePersonIDField;
+            }
+            set {
+                this.registrierteNatuerlichePersonIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierteNichtnatuerlichePersonID {
+            get {
+                return this.registrierteNichtnatuerlichePersonIDField;
+            }
+            set {
+                this.registrierteNichtnatuerlichePersonIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierteBehoerdeID {
+            get {
+                return this.registrierteBehoerdeIDField;
+            }
+            set {
+                this.registrierteBehoerdeIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registriertePersonenstammID {
+            get {
+                return this.registriertePersonenstammIDField;
+            }
+            set {
+                this.registriertePersonenstammIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierteAktivitaetID {
+            get {
+                return this.registrierteAktivitaetIDField;
+            }
+            set {
+                this.registrierteAktivitaetIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierterVoreintragID {
+            get {
+                return this.registrierterVoreintragIDField;
+            }
+            set {
+                this.registrierterVoreintragIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierterVoreintragWaffenteilID {
+            get {
+                return this.registrierterVoreintragWaffenteilIDField;
+            }
+            set {
+                this.registrierterVoreintragWaffenteilIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierterWaffenverweisID {
+            get {
+                return this.registrierterWaffenverweisIDField;
+            }
+            set {
+                this.registrierterWaffenverweisIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierterHinweisID {
+            get {
+                return this.registrierterHinweisIDField;
+            }
+            set {
+                this.registrierterHinweisIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string registrierterAntragID {
+            get {
+                return this.registrierterAntragIDField;
+            }
+            set {
+                this.registrierterAntragIDField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -5145,6 +5368,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5152,6 +5377,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -5167,6 +5402,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5174,6 +5411,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -5189,6 +5436,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5196,6 +5445,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -5211,6 +5470,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5218,6 +5479,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -5233,6 +5504,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5240,6 +5513,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -5255,6 +5538,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5262,6 +5547,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -5277,6 +5572,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5284,6 +5581,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -5299,6 +5606,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string waffeIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5306,6 +5615,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string waffeID {
+            get {
+                return this.waffeIDField;
+            }
+            set {
+                this.waffeIDField = value;
             }
         }
     }
@@ -5321,6 +5640,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuRegistrierendeWaffe zuRegistrierendeWaffeField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5328,6 +5649,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuRegistrierendeWaffe zuRegistrierendeWaffe {
+            get {
+                return this.zuRegistrierendeWaffeField;
+            }
+            set {
+                this.zuRegistrierendeWaffeField = value;
             }
         }
     }
@@ -5365,6 +5696,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5372,6 +5705,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -5387,6 +5730,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderWaffenverweis zuPflegenderWaffenverweisField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5394,6 +5739,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderWaffenverweis zuPflegenderWaffenverweis {
+            get {
+                return this.zuPflegenderWaffenverweisField;
+            }
+            set {
+                this.zuPflegenderWaffenverweisField = value;
             }
         }
     }
@@ -5431,6 +5786,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string aktivitaetIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5438,6 +5795,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string aktivitaetID {
+            get {
+                return this.aktivitaetIDField;
+            }
+            set {
+                this.aktivitaetIDField = value;
             }
         }
     }
@@ -5475,6 +5842,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderHinweis zuPflegenderHinweisField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5482,6 +5851,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderHinweis zuPflegenderHinweis {
+            get {
+                return this.zuPflegenderHinweisField;
+            }
+            set {
+                this.zuPflegenderHinweisField = value;
             }
         }
     }
@@ -5497,6 +5876,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string hinweisIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5504,6 +5885,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string hinweisID {
+            get {
+                return this.hinweisIDField;
+            }
+            set {
+                this.hinweisIDField = value;
             }
         }
     }
@@ -5519,6 +5910,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderAntrag zuPflegenderAntragField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5526,6 +5919,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderAntrag zuPflegenderAntrag {
+            get {
+                return this.zuPflegenderAntragField;
+            }
+            set {
+                this.zuPflegenderAntragField = value;
             }
         }
     }
@@ -5541,6 +5944,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderAntrag zuPflegenderAntragField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5548,6 +5953,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderAntrag zuPflegenderAntrag {
+            get {
+                return this.zuPflegenderAntragField;
+            }
+            set {
+                this.zuPflegenderAntragField = value;
             }
         }
     }
@@ -5563,6 +5978,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string antragIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5570,6 +5987,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string antragID {
+            get {
+                return this.antragIDField;
+            }
+            set {
+                this.antragIDField = value;
             }
         }
     }
@@ -5585,6 +6012,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string personIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5592,6 +6021,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string personID {
+            get {
+                return this.personIDField;
+            }
+            set {
+                this.personIDField = value;
             }
         }
     }
@@ -5607,6 +6046,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private object ItemField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5614,6 +6055,18 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("zuPflegendeNatuerlichePerson", typeof(ZuPflegendeNatuerlichePerson))]
+        [System.Xml.Serialization.XmlElementAttribute("zuPflegendeNichtnatuerlichePerson", typeof(ZuPflegendeNichtnatuerlichePerson))]
+        public object Item {
+            get {
+                return this.ItemField;
+            }
+            set {
+                this.ItemField = value;
             }
         }
     }
@@ -5629,6 +6082,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string personIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5636,6 +6091,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string personID {
+            get {
+                return this.personIDField;
+            }
+            set {
+                this.personIDField = value;
             }
         }
     }
@@ -5651,6 +6116,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string personIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5658,6 +6125,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string personID {
+            get {
+                return this.personIDField;
+            }
+            set {
+                this.personIDField = value;
             }
         }
     }
@@ -5673,6 +6150,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private object ItemField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5680,6 +6159,18 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("erstbefuellteNatuerlichePerson", typeof(ErstbefuellteNatuerlichePerson))]
+        [System.Xml.Serialization.XmlElementAttribute("erstbefuellteNichtnatuerlichePerson", typeof(ErstbefuellteNichtnatuerlichePerson))]
+        public object Item {
+            get {
+                return this.ItemField;
+            }
+            set {
+                this.ItemField = value;
             }
         }
     }
@@ -5801,6 +6292,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuRegistrierendeWaffe zuRegistrierendeWaffeField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5808,6 +6301,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuRegistrierendeWaffe zuRegistrierendeWaffe {
+            get {
+                return this.zuRegistrierendeWaffeField;
+            }
+            set {
+                this.zuRegistrierendeWaffeField = value;
             }
         }
     }
@@ -5823,6 +6326,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ErstbefuellteWaffe erstbefuellteWaffeField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5830,6 +6335,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ErstbefuellteWaffe erstbefuellteWaffe {
+            get {
+                return this.erstbefuellteWaffeField;
+            }
+            set {
+                this.erstbefuellteWaffeField = value;
             }
         }
     }
@@ -5845,6 +6360,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeWaffe zuPflegendeWaffeField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5852,6 +6369,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeWaffe zuPflegendeWaffe {
+            get {
+                return this.zuPflegendeWaffeField;
+            }
+            set {
+                this.zuPflegendeWaffeField = value;
             }
         }
     }
@@ -5867,6 +6394,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeWaffe zuPflegendeWaffeField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5874,6 +6403,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeWaffe zuPflegendeWaffe {
+            get {
+                return this.zuPflegendeWaffeField;
+            }
+            set {
+                this.zuPflegendeWaffeField = value;
             }
         }
     }
@@ -5889,6 +6428,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string waffeIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5896,6 +6437,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string waffeID {
+            get {
+                return this.waffeIDField;
+            }
+            set {
+                this.waffeIDField = value;
             }
         }
     }
@@ -5957,6 +6508,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderWaffenverweis zuPflegenderWaffenverweisField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5964,6 +6517,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderWaffenverweis zuPflegenderWaffenverweis {
+            get {
+                return this.zuPflegenderWaffenverweisField;
+            }
+            set {
+                this.zuPflegenderWaffenverweisField = value;
             }
         }
     }
@@ -5979,6 +6542,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderWaffenverweis zuPflegenderWaffenverweisField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -5986,6 +6551,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderWaffenverweis zuPflegenderWaffenverweis {
+            get {
+                return this.zuPflegenderWaffenverweisField;
+            }
+            set {
+                this.zuPflegenderWaffenverweisField = value;
             }
         }
     }
@@ -6001,6 +6576,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string waffenverweisIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6008,6 +6585,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string waffenverweisID {
+            get {
+                return this.waffenverweisIDField;
+            }
+            set {
+                this.waffenverweisIDField = value;
             }
         }
     }
@@ -6023,6 +6610,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string waffenverweisIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6030,6 +6619,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string waffenverweisID {
+            get {
+                return this.waffenverweisIDField;
+            }
+            set {
+                this.waffenverweisIDField = value;
             }
         }
     }
@@ -6045,6 +6644,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuRegistrierendesWaffenteil zuRegistrierendesWaffenteilField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6052,6 +6653,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuRegistrierendesWaffenteil zuRegistrierendesWaffenteil {
+            get {
+                return this.zuRegistrierendesWaffenteilField;
+            }
+            set {
+                this.zuRegistrierendesWaffenteilField = value;
             }
         }
     }
@@ -6067,6 +6678,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendesWaffenteil zuPflegendesWaffenteilField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6074,6 +6687,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendesWaffenteil zuPflegendesWaffenteil {
+            get {
+                return this.zuPflegendesWaffenteilField;
+            }
+            set {
+                this.zuPflegendesWaffenteilField = value;
             }
         }
     }
@@ -6089,6 +6712,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendesWaffenteil zuPflegendesWaffenteilField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6096,6 +6721,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendesWaffenteil zuPflegendesWaffenteil {
+            get {
+                return this.zuPflegendesWaffenteilField;
+            }
+            set {
+                this.zuPflegendesWaffenteilField = value;
             }
         }
     }
@@ -6111,6 +6746,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string waffenteilIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6118,6 +6755,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string waffenteilID {
+            get {
+                return this.waffenteilIDField;
+            }
+            set {
+                this.waffenteilIDField = value;
             }
         }
     }
@@ -6155,6 +6802,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6162,6 +6811,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -6177,6 +6836,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6184,6 +6845,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -6199,6 +6870,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6206,6 +6879,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -6221,6 +6904,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6228,6 +6913,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -6243,6 +6938,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string erlaubnisIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6250,6 +6947,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string erlaubnisID {
+            get {
+                return this.erlaubnisIDField;
+            }
+            set {
+                this.erlaubnisIDField = value;
             }
         }
     }
@@ -6265,6 +6972,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string erlaubnisIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6272,6 +6981,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string erlaubnisID {
+            get {
+                return this.erlaubnisIDField;
+            }
+            set {
+                this.erlaubnisIDField = value;
             }
         }
     }
@@ -6333,6 +7052,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderVoreintrag zuPflegenderVoreintragField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6340,6 +7061,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderVoreintrag zuPflegenderVoreintrag {
+            get {
+                return this.zuPflegenderVoreintragField;
+            }
+            set {
+                this.zuPflegenderVoreintragField = value;
             }
         }
     }
@@ -6355,6 +7086,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderVoreintrag zuPflegenderVoreintragField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6362,6 +7095,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderVoreintrag zuPflegenderVoreintrag {
+            get {
+                return this.zuPflegenderVoreintragField;
+            }
+            set {
+                this.zuPflegenderVoreintragField = value;
             }
         }
     }
@@ -6377,6 +7120,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderVoreintrag zuPflegenderVoreintragField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6384,6 +7129,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderVoreintrag zuPflegenderVoreintrag {
+            get {
+                return this.zuPflegenderVoreintragField;
+            }
+            set {
+                this.zuPflegenderVoreintragField = value;
             }
         }
     }
@@ -6399,6 +7154,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string voreintragIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6406,6 +7163,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string voreintragID {
+            get {
+                return this.voreintragIDField;
+            }
+            set {
+                this.voreintragIDField = value;
             }
         }
     }
@@ -6421,6 +7188,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string voreintragIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6428,6 +7197,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string voreintragID {
+            get {
+                return this.voreintragIDField;
+            }
+            set {
+                this.voreintragIDField = value;
             }
         }
     }
@@ -6443,6 +7222,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderVoreintragWaffenteil zuPflegenderVoreintragWaffenteilField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6450,6 +7231,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderVoreintragWaffenteil zuPflegenderVoreintragWaffenteil {
+            get {
+                return this.zuPflegenderVoreintragWaffenteilField;
+            }
+            set {
+                this.zuPflegenderVoreintragWaffenteilField = value;
             }
         }
     }
@@ -6465,6 +7256,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderVoreintragWaffenteil zuPflegenderVoreintragWaffenteilField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6472,6 +7265,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderVoreintragWaffenteil zuPflegenderVoreintragWaffenteil {
+            get {
+                return this.zuPflegenderVoreintragWaffenteilField;
+            }
+            set {
+                this.zuPflegenderVoreintragWaffenteilField = value;
             }
         }
     }
@@ -6487,6 +7290,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegenderVoreintragWaffenteil zuPflegenderVoreintragWaffenteilField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6494,6 +7299,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegenderVoreintragWaffenteil zuPflegenderVoreintragWaffenteil {
+            get {
+                return this.zuPflegenderVoreintragWaffenteilField;
+            }
+            set {
+                this.zuPflegenderVoreintragWaffenteilField = value;
             }
         }
     }
@@ -6509,6 +7324,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string voreintragWaffenteilIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6516,6 +7333,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string voreintragWaffenteilID {
+            get {
+                return this.voreintragWaffenteilIDField;
+            }
+            set {
+                this.voreintragWaffenteilIDField = value;
             }
         }
     }
@@ -6531,6 +7358,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string voreintragWaffenteilIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6538,6 +7367,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string voreintragWaffenteilID {
+            get {
+                return this.voreintragWaffenteilIDField;
+            }
+            set {
+                this.voreintragWaffenteilIDField = value;
             }
         }
     }
@@ -6553,6 +7392,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6560,6 +7401,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -6575,6 +7426,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6582,6 +7435,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -6597,6 +7460,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6604,6 +7469,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -6619,6 +7494,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6626,6 +7503,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -6641,6 +7528,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private string waffenteilIDField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6648,6 +7537,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string waffenteilID {
+            get {
+                return this.waffenteilIDField;
+            }
+            set {
+                this.waffenteilIDField = value;
             }
         }
     }
@@ -6663,6 +7562,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuRegistrierendesWaffenteil zuRegistrierendesWaffenteilField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6670,6 +7571,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuRegistrierendesWaffenteil zuRegistrierendesWaffenteil {
+            get {
+                return this.zuRegistrierendesWaffenteilField;
+            }
+            set {
+                this.zuRegistrierendesWaffenteilField = value;
             }
         }
     }
@@ -6707,6 +7618,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeAktivitaet zuPflegendeAktivitaetField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6714,6 +7627,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeAktivitaet zuPflegendeAktivitaet {
+            get {
+                return this.zuPflegendeAktivitaetField;
+            }
+            set {
+                this.zuPflegendeAktivitaetField = value;
             }
         }
     }
@@ -6729,6 +7652,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeErlaubnis zuPflegendeErlaubnisField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6736,6 +7661,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeErlaubnis zuPflegendeErlaubnis {
+            get {
+                return this.zuPflegendeErlaubnisField;
+            }
+            set {
+                this.zuPflegendeErlaubnisField = value;
             }
         }
     }
@@ -6751,6 +7686,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ErstbefuellteErlaubnis erstbefuellteErlaubnisField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6758,6 +7695,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ErstbefuellteErlaubnis erstbefuellteErlaubnis {
+            get {
+                return this.erstbefuellteErlaubnisField;
+            }
+            set {
+                this.erstbefuellteErlaubnisField = value;
             }
         }
     }
@@ -6773,6 +7720,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeErlaubnis zuPflegendeErlaubnisField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6780,6 +7729,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeErlaubnis zuPflegendeErlaubnis {
+            get {
+                return this.zuPflegendeErlaubnisField;
+            }
+            set {
+                this.zuPflegendeErlaubnisField = value;
             }
         }
     }
@@ -6795,6 +7754,8 @@ namespace LibraryXWaffe22.XWaffe {
 
         private Nachrichtenkopf kopfField;
 
+        private ZuPflegendeErlaubnis zuPflegendeErlaubnisField;
+
         /// <remarks/>
         public Nachrichtenkopf kopf {
             get {
@@ -6802,6 +7763,16 @@ namespace LibraryXWaffe22.XWaffe {
             }
             set {
                 this.kopfField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ZuPflegendeErlaubnis zuPflegendeErlaubnis {
+            get {
+                return this.zuPflegendeErlaubnisField;
+            }
+            set {
+                this.zuPflegendeErlaubnisField = value;
             }
         }
     }
