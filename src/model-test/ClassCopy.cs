@@ -713,7 +713,7 @@ namespace LibraryXWaffe22
             if (Source.fehlernummer != null)
                 Dest.Fehlernummer = Source.fehlernummer.code;
             if (Source.weitereInformationen != null)
-                Dest.WeitereInformationen = Source.weitereInformationen.ToString();
+                Dest.WeitereInformationen = String.Join(", ", Source.weitereInformationen);
             Dest.Update();
         }
 
