@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -20,6 +21,19 @@ namespace LibraryXWaffe22
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             TopMost = true;
+        }
+
+        // Mono's WinForms paints the shown form and takes the closed one off the screen only while window messages are processed.
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            Application.DoEvents();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            Application.DoEvents();
         }
     }
 }

@@ -246,15 +246,29 @@ namespace LibraryXWaffe22.Tests
             Assert.Contains("Pflichtfeld \"modellbezeichnung\" nicht gefüllt", Fehler(Neu));
         }
 
+        /// <summary>With ShowWaitDialog, the wait dialog is on screen while the message is sent (the listener holds the request
+        /// and looks) and gone when Execute2 returns.</summary>
         [Fact]
         public void WarteDialog()
         {
-            ClassNwrCommunication Neu = Kommunikation(EnumNwrNachricht.NwrNachrichtWaffeErstbefuellung, m_Port, Waffe());
-            Xml(Neu).SetAttributeValue("Simulation", true);
+            System.Net.Sockets.TcpListener Listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            Listener.Start();
+            bool Gezeigt = false;
+            System.Threading.Tasks.Task Nwr = System.Threading.Tasks.Task.Run(() =>
+            {
+                using (System.Net.Sockets.TcpClient Client = Listener.AcceptTcpClient())
+                {
+                    Client.GetStream().Read(new byte[4096], 0, 4096);
+                    Gezeigt = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Any(f => f.GetType().Name == "FormTask" && f.Visible);
+                }
+            });
+            ClassNwrCommunication Neu = Kommunikation(EnumNwrNachricht.NwrNachrichtWaffeNeu, ((System.Net.IPEndPoint)Listener.LocalEndpoint).Port, Waffe());
             Xml(Neu).Element("Config").SetAttributeValue("ShowWaitDialog", true);
 
-            Assert.Equal(NwrErrorCode.Success, Execute(Neu));
-            Assert.NotEmpty(Fehler(Neu));
+            Assert.Equal(NwrErrorCode.WebException, Execute(Neu));
+            Nwr.Wait();
+            Listener.Stop();
+            Assert.True(Gezeigt);
             Assert.Empty(System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>());
         }
 
