@@ -249,7 +249,7 @@ namespace jaltevio
         bool LesenInHistorie { get; set; }
 
         [DispId(1745027075)]
-        string ZuLesendeBehoerdenId { get; set; }
+        string ZuLesendeBehoerdenId { get; }
 
         [DispId(1745027076)]
         string ZuLesendeObjektId { get; set; }
@@ -637,7 +637,7 @@ namespace jaltevio
         string ErwerberPersonId { get; set; }
 
         [DispId(1745027074)]
-        string ErwerbsArtNwrId { get; set; }
+        string ErwerbsArtNwrId { get; }
 
         [DispId(1745027075)]
         DateTime Erwerbsdatum { get; set; }
@@ -889,7 +889,7 @@ namespace jaltevio
         string Ort { get; set; }
 
         [DispId(1745027075)]
-        string OrtFruehererGemeindename { get; set; }
+        string OrtFruehererGemeindename { get; }
 
         [DispId(1745027076)]
         string Ortsteil { get; set; }
@@ -898,7 +898,7 @@ namespace jaltevio
         string Postleitzahl { get; set; }
 
         [DispId(1745027078)]
-        string StaatCatalogVersion { get; set; }
+        string StaatCatalogVersion { get; }
 
         [DispId(1745027079)]
         string StaatNwrId { get; set; }
@@ -942,7 +942,7 @@ namespace jaltevio
         string Postleitzahl { get; set; }
 
         [DispId(1745027078)]
-        string StaatCatalogVersion { get; set; }
+        string StaatCatalogVersion { get; }
 
         [DispId(1745027079)]
         string StaatNwrId { get; set; }

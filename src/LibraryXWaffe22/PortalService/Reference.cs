@@ -18,12 +18,6 @@ namespace LibraryXWaffe22.PortalService {
         
         private AuthentifizierungsDatenTyp authentifizierungsDatenField;
         
-        private System.Threading.SendOrPostCallback aenderePasswortOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getBenutzerInfoOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getNachrichtenOperationCompleted;
-        
         private bool useDefaultCredentialsSetExplicitly;
         
         /// <remarks/>
@@ -72,41 +66,11 @@ namespace LibraryXWaffe22.PortalService {
         }
         
         /// <remarks/>
-        public event aenderePasswortCompletedEventHandler aenderePasswortCompleted;
-        
-        /// <remarks/>
-        public event getBenutzerInfoCompletedEventHandler getBenutzerInfoCompleted;
-        
-        /// <remarks/>
-        public event getNachrichtenCompletedEventHandler getNachrichtenCompleted;
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthentifizierungsDaten")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://bva.bund.de/portal/portaldienste/v1_0", ResponseNamespace="http://bva.bund.de/portal/portaldienste/v1_0", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void aenderePasswort([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] AenderePasswortAnfrage anfrage) {
             this.Invoke("aenderePasswort", new object[] {
                         anfrage});
-        }
-        
-        /// <remarks/>
-        public void aenderePasswortAsync(AenderePasswortAnfrage anfrage) {
-            this.aenderePasswortAsync(anfrage, null);
-        }
-        
-        /// <remarks/>
-        public void aenderePasswortAsync(AenderePasswortAnfrage anfrage, object userState) {
-            if ((this.aenderePasswortOperationCompleted == null)) {
-                this.aenderePasswortOperationCompleted = new System.Threading.SendOrPostCallback(this.OnaenderePasswortOperationCompleted);
-            }
-            this.InvokeAsync("aenderePasswort", new object[] {
-                        anfrage}, this.aenderePasswortOperationCompleted, userState);
-        }
-        
-        private void OnaenderePasswortOperationCompleted(object arg) {
-            if ((this.aenderePasswortCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aenderePasswortCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         /// <remarks/>
@@ -120,27 +84,6 @@ namespace LibraryXWaffe22.PortalService {
         }
         
         /// <remarks/>
-        public void getBenutzerInfoAsync(GetBenutzerInfoAnfrage anfrage) {
-            this.getBenutzerInfoAsync(anfrage, null);
-        }
-        
-        /// <remarks/>
-        public void getBenutzerInfoAsync(GetBenutzerInfoAnfrage anfrage, object userState) {
-            if ((this.getBenutzerInfoOperationCompleted == null)) {
-                this.getBenutzerInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetBenutzerInfoOperationCompleted);
-            }
-            this.InvokeAsync("getBenutzerInfo", new object[] {
-                        anfrage}, this.getBenutzerInfoOperationCompleted, userState);
-        }
-        
-        private void OngetBenutzerInfoOperationCompleted(object arg) {
-            if ((this.getBenutzerInfoCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getBenutzerInfoCompleted(this, new getBenutzerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthentifizierungsDaten")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://bva.bund.de/portal/portaldienste/v1_0", ResponseNamespace="http://bva.bund.de/portal/portaldienste/v1_0", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -148,32 +91,6 @@ namespace LibraryXWaffe22.PortalService {
             object[] results = this.Invoke("getNachrichten", new object[] {
                         anfrage});
             return ((Nachricht[])(results[0]));
-        }
-        
-        /// <remarks/>
-        public void getNachrichtenAsync(GetNachrichtenAnfrage anfrage) {
-            this.getNachrichtenAsync(anfrage, null);
-        }
-        
-        /// <remarks/>
-        public void getNachrichtenAsync(GetNachrichtenAnfrage anfrage, object userState) {
-            if ((this.getNachrichtenOperationCompleted == null)) {
-                this.getNachrichtenOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetNachrichtenOperationCompleted);
-            }
-            this.InvokeAsync("getNachrichten", new object[] {
-                        anfrage}, this.getNachrichtenOperationCompleted, userState);
-        }
-        
-        private void OngetNachrichtenOperationCompleted(object arg) {
-            if ((this.getNachrichtenCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getNachrichtenCompleted(this, new getNachrichtenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
-        public new void CancelAsync(object userState) {
-            base.CancelAsync(userState);
         }
         
         private bool IsLocalFileSystemWebService(string url) {
@@ -203,8 +120,6 @@ namespace LibraryXWaffe22.PortalService {
         
         private string kennwortField;
         
-        private string zertifikatField;
-        
         /// <remarks/>
         public string Kennung {
             get {
@@ -222,17 +137,6 @@ namespace LibraryXWaffe22.PortalService {
             }
             set {
                 this.kennwortField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string Zertifikat {
-            get {
-                return this.zertifikatField;
-            }
-            set {
-                this.zertifikatField = value;
             }
         }
     }
@@ -434,62 +338,6 @@ namespace LibraryXWaffe22.PortalService {
             }
             set {
                 this.nachrichtField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
-    public delegate void aenderePasswortCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
-    public delegate void getBenutzerInfoCompletedEventHandler(object sender, getBenutzerInfoCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getBenutzerInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal getBenutzerInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public GetBenutzerInfoAntwort Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((GetBenutzerInfoAntwort)(this.results[0]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
-    public delegate void getNachrichtenCompletedEventHandler(object sender, getNachrichtenCompletedEventArgs e);
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getNachrichtenCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal getNachrichtenCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public Nachricht[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Nachricht[])(this.results[0]));
             }
         }
     }

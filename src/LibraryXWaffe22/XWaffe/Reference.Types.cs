@@ -5175,8 +5175,6 @@ namespace LibraryXWaffe22.XWaffe {
     [System.Xml.Serialization.XmlRootAttribute("rueckmeldung.meldung.910", Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/", IsNullable=false)]
     public partial class rueckmeldungmeldung910 {
 
-        private Nachrichtenkopf kopfField;
-
         private FehlerRegister[] fehlermeldungField;
 
         private string registrierteWaffeIDField;
@@ -5204,16 +5202,6 @@ namespace LibraryXWaffe22.XWaffe {
         private string registrierterHinweisIDField;
 
         private string registrierterAntragIDField;
-
-        /// <remarks/>
-        public Nachrichtenkopf kopf {
-            get {
-                return this.kopfField;
-            }
-            set {
-                this.kopfField = value;
-            }
-        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fehlermeldung")]
@@ -5671,18 +5659,6 @@ namespace LibraryXWaffe22.XWaffe {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
     [System.Xml.Serialization.XmlRootAttribute("mitteilung.waffe.fertigMelden.663", Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/", IsNullable=false)]
     public partial class mitteilungwaffefertigMelden663 {
-
-        private Nachrichtenkopf kopfField;
-
-        /// <remarks/>
-        public Nachrichtenkopf kopf {
-            get {
-                return this.kopfField;
-            }
-            set {
-                this.kopfField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -5761,18 +5737,6 @@ namespace LibraryXWaffe22.XWaffe {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
     [System.Xml.Serialization.XmlRootAttribute("mitteilung.aktivitaet.korrigieren.1320", Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/", IsNullable=false)]
     public partial class mitteilungaktivitaetkorrigieren1320 {
-
-        private Nachrichtenkopf kopfField;
-
-        /// <remarks/>
-        public Nachrichtenkopf kopf {
-            get {
-                return this.kopfField;
-            }
-            set {
-                this.kopfField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -5817,18 +5781,6 @@ namespace LibraryXWaffe22.XWaffe {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
     [System.Xml.Serialization.XmlRootAttribute("mitteilung.aktivitaet.loeschen.1370", Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/", IsNullable=false)]
     public partial class mitteilungaktivitaetloeschen1370 {
-
-        private Nachrichtenkopf kopfField;
-
-        /// <remarks/>
-        public Nachrichtenkopf kopf {
-            get {
-                return this.kopfField;
-            }
-            set {
-                this.kopfField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -6218,8 +6170,6 @@ namespace LibraryXWaffe22.XWaffe {
     [System.Xml.Serialization.XmlRootAttribute("rueckmeldung.datenuebernahme.920", Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/", IsNullable=false)]
     public partial class rueckmeldungdatenuebernahme920 {
 
-        private Nachrichtenkopf kopfField;
-
         private string obersteIDField;
 
         private ZugeordneteID[] zugeordneteIDField;
@@ -6227,16 +6177,6 @@ namespace LibraryXWaffe22.XWaffe {
         private RegistrierteBehoerde registrierteBehoerdeField;
 
         private FehlerRegister[] fehlermeldungField;
-
-        /// <remarks/>
-        public Nachrichtenkopf kopf {
-            get {
-                return this.kopfField;
-            }
-            set {
-                this.kopfField = value;
-            }
-        }
 
         /// <remarks/>
         public string obersteID {
@@ -6777,18 +6717,6 @@ namespace LibraryXWaffe22.XWaffe {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
     [System.Xml.Serialization.XmlRootAttribute("mitteilung.waffenteil.zustaendigkeitswechsel.1140", Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/", IsNullable=false)]
     public partial class mitteilungwaffenteilzustaendigkeitswechsel1140 {
-
-        private Nachrichtenkopf kopfField;
-
-        /// <remarks/>
-        public Nachrichtenkopf kopf {
-            get {
-                return this.kopfField;
-            }
-            set {
-                this.kopfField = value;
-            }
-        }
     }
     
     /// <remarks/>
@@ -7593,18 +7521,6 @@ namespace LibraryXWaffe22.XWaffe {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/")]
     [System.Xml.Serialization.XmlRootAttribute("mitteilung.waffenteil.fertigmelden.1163", Namespace="http://www.xwaffe.de/schemata/behoerden/V2_2/", IsNullable=false)]
     public partial class mitteilungwaffenteilfertigmelden1163 {
-
-        private Nachrichtenkopf kopfField;
-
-        /// <remarks/>
-        public Nachrichtenkopf kopf {
-            get {
-                return this.kopfField;
-            }
-            set {
-                this.kopfField = value;
-            }
-        }
     }
     
     /// <remarks/>
