@@ -219,7 +219,9 @@ namespace NwrServer
                 teile = Alle.Where(t => t.Art.Name == "Waffenteil" && (Wert(t.Objekt, "zuordnung") as Zuordnung)?.zugeordnetZuID == ziel.Id).ToList();
             foreach (Eintrag t in dazu || vorgang == "waffenteilEntnehmen" || vorgang == "zerlegen" ? teile : new List<Eintrag>())
             {
-                Setze(t.Objekt, "zuordnung", dazu ? new Zuordnung { zugeordnetZuID = ziel.Id } : null);
+                // the Zuordnungsart the register holds for the part, else code "1" of the Zuordnungsart list
+                ZuordnungsartCode art = (Wert(t.Objekt, "zuordnung") as Zuordnung)?.zuordnungsart ?? new ZuordnungsartCode { code = "1" };
+                Setze(t.Objekt, "zuordnung", dazu ? new Zuordnung { zugeordnetZuID = ziel.Id, zuordnungsart = art } : null);
                 NeueVersion(t);
             }
             NeueVersion(ziel);

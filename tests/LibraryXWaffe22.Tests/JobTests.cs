@@ -160,6 +160,13 @@ namespace LibraryXWaffe22.Tests
         public void MitteilungWaffeAktivitaet()
         {
             string WaffeId = NeueWaffe();
+            string WaffenteilId = Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffenteilNeu, Waffe()));
+            XElement Hinzufuegen = Aktivitaet("4", WaffeId);
+            Hinzufuegen.SetAttributeValue("EntnommenesHinzugefuegtesWaffenteilId", WaffenteilId);
+            Assert.Equal(WaffeId, Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffeWaffenteil_Hinzufuegen, Hinzufuegen)));
+            ClassNwrCommunication Lesen = Com(EnumNwrNachricht.NwrNachrichtAbfrageLesen, new XElement("Leseprofil", new XAttribute("ZuLesendeObjektId", WaffenteilId)));
+            Registrieren(Lesen);
+            Assert.Equal(WaffeId, (string)Assert.Single(Zeilen(Lesen, "Inhaltsdaten", "RegistriertesWaffenteil")).Attribute("ZugeordnetZuId"));
 
             ClassNwrCommunication Vernichten = Com(EnumNwrNachricht.NwrNachrichtWaffeVernichten,
                 Aktivitaet("6", WaffeId, new XElement("Vernichtung", new XAttribute("Vernichtungsdatum", "2024-05-01"), new XAttribute("VernichterId", "05315000"))));
