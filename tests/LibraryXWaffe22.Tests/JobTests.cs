@@ -8,7 +8,8 @@ using static LibraryXWaffe22.Tests.TestHost;
 
 namespace LibraryXWaffe22.Tests
 {
-    /// <summary>One test a job: each message kind as the host sends it, against the NWR server stand-in.</summary>
+    /// <summary>One test a job, against the NWR server stand-in: the portal services, the Abfragen and the Mitteilungen of each
+    /// kind of object, as the host sends them; 32 of the 74 message kinds are sent.</summary>
     [Collection("Nwr")]
     public class JobTests
     {
@@ -27,6 +28,20 @@ namespace LibraryXWaffe22.Tests
         private string NeueWaffe(string Seriennummer = null)
         {
             return Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffeNeu, Waffe(Seriennummer: Seriennummer)));
+        }
+
+        /// <summary>A Lesen of one register ID as the host sends it.</summary>
+        private ClassNwrCommunication Lesen(string Id)
+        {
+            ClassNwrCommunication Lesen = Com(EnumNwrNachricht.NwrNachrichtAbfrageLesen, new XElement("Leseprofil", new XAttribute("ZuLesendeObjektId", Id)));
+            Assert.Equal(NwrErrorCode.Success, Execute(Lesen));
+            return Lesen;
+        }
+
+        /// <summary>The register no longer knows the ID: a Lesen gives the Fehler row of an unknown ID.</summary>
+        private void Entfernt(string Id)
+        {
+            Assert.Equal("1001", (string)Assert.Single(Zeilen(Lesen(Id), "Fehler")).Attribute("Fehlernummer"));
         }
 
         private static XElement Aktivitaet(string AktivitaetNwrId, string Betroffen, XElement Angaben = null, string AktivitaetId = null)
@@ -86,9 +101,7 @@ namespace LibraryXWaffe22.Tests
             string Seriennummer = NeueSeriennummer();
             string WaffeId = NeueWaffe(Seriennummer);
 
-            ClassNwrCommunication Lesen = Com(EnumNwrNachricht.NwrNachrichtAbfrageLesen, new XElement("Leseprofil", new XAttribute("ZuLesendeObjektId", WaffeId)));
-            Registrieren(Lesen);
-            XElement Gelesen = Assert.Single(Zeilen(Lesen, "Inhaltsdaten", "RegistrierteWaffe"));
+            XElement Gelesen = Assert.Single(Zeilen(Lesen(WaffeId), "Inhaltsdaten", "RegistrierteWaffe"));
             Assert.Equal(Seriennummer, (string)Gelesen.Attribute("Seriennummer1"));
             Assert.Equal("1040", (string)Gelesen.Attribute("MunitionsbezeichnungKaliber1NwrId"));
         }
@@ -129,8 +142,12 @@ namespace LibraryXWaffe22.Tests
             string VerweisId = Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffenverweisNeu, Waffe(WaffeId)));
             Assert.StartsWith("R", VerweisId);
 
-            Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffenverweisFortschreiben, Waffe(WaffeId, VerweisId: VerweisId)));
+            XElement Fortschreiben = Waffe(WaffeId, VerweisId: VerweisId);
+            Fortschreiben.Descendants("WaffeZuErlaubnisStatus").Single().SetAttributeValue("NwrId", "2");
+            Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffenverweisFortschreiben, Fortschreiben));
+            Assert.Equal("2", (string)Assert.Single(Zeilen(Lesen(VerweisId), "Inhaltsdaten", "RegistrierterWaffenverweis")).Attribute("WaffenverweisstatusNwrId"));
             Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffenverweisLoeschen, Waffe(WaffeId, VerweisId: VerweisId)));
+            Entfernt(VerweisId);
         }
 
         [Fact]
@@ -154,6 +171,7 @@ namespace LibraryXWaffe22.Tests
 
             Assert.Equal(WaffeId, Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffeFortschreiben, Waffe(WaffeId, Modell: "M 98 k"))));
             Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffeLoeschen, Waffe(WaffeId)));
+            Entfernt(WaffeId);
         }
 
         [Fact]
@@ -164,9 +182,7 @@ namespace LibraryXWaffe22.Tests
             XElement Hinzufuegen = Aktivitaet("4", WaffeId);
             Hinzufuegen.SetAttributeValue("EntnommenesHinzugefuegtesWaffenteilId", WaffenteilId);
             Assert.Equal(WaffeId, Registrieren(Com(EnumNwrNachricht.NwrNachrichtWaffeWaffenteil_Hinzufuegen, Hinzufuegen)));
-            ClassNwrCommunication Lesen = Com(EnumNwrNachricht.NwrNachrichtAbfrageLesen, new XElement("Leseprofil", new XAttribute("ZuLesendeObjektId", WaffenteilId)));
-            Registrieren(Lesen);
-            Assert.Equal(WaffeId, (string)Assert.Single(Zeilen(Lesen, "Inhaltsdaten", "RegistriertesWaffenteil")).Attribute("ZugeordnetZuId"));
+            Assert.Equal(WaffeId, (string)Assert.Single(Zeilen(Lesen(WaffenteilId), "Inhaltsdaten", "RegistriertesWaffenteil")).Attribute("ZugeordnetZuId"));
 
             ClassNwrCommunication Vernichten = Com(EnumNwrNachricht.NwrNachrichtWaffeVernichten,
                 Aktivitaet("6", WaffeId, new XElement("Vernichtung", new XAttribute("Vernichtungsdatum", "2024-05-01"), new XAttribute("VernichterId", "05315000"))));
@@ -190,6 +206,7 @@ namespace LibraryXWaffe22.Tests
             Assert.StartsWith("V", VoreintragId);
 
             Registrieren(Com(EnumNwrNachricht.NwrNachrichtVoreintragSofortstorno, Waffe(VoreintragId: VoreintragId)));
+            Entfernt(VoreintragId);
         }
 
         [Fact]
@@ -199,6 +216,7 @@ namespace LibraryXWaffe22.Tests
             Assert.StartsWith("U", VoreintragId);
 
             Registrieren(Com(EnumNwrNachricht.NwrNachrichtVoreintragWaffenteilLoeschen, Waffe(VoreintragId: VoreintragId)));
+            Entfernt(VoreintragId);
         }
 
         [Fact]
@@ -230,6 +248,7 @@ namespace LibraryXWaffe22.Tests
             Assert.StartsWith("A", AntragId);
 
             Registrieren(Com(EnumNwrNachricht.NwrNachrichtAntragLoeschen, Erlaubnis(ErlaubnisId: AntragId)));
+            Entfernt(AntragId);
         }
 
         [Fact]
@@ -240,6 +259,7 @@ namespace LibraryXWaffe22.Tests
             Assert.StartsWith("H", HinweisId);
 
             Registrieren(Com(EnumNwrNachricht.NwrNachrichtHinweisLoeschen, new XElement("Hinweis", new XAttribute("HinweisId", HinweisId))));
+            Entfernt(HinweisId);
         }
 
         [Fact]

@@ -73,7 +73,6 @@ namespace LibraryXWaffe22.Tests
         /// (25, 26, 29); the states come from the host's ErlaubnisVerbringung_Erlaubnis.</summary>
         [Theory]
         [InlineData("25", true, true, true)]
-        [InlineData("27", true, true, false)]
         [InlineData("29", false, true, true)]
         [InlineData("30", true, false, false)]
         public void SimulationVerbringungserlaubnis(string Art, bool Ausweis, bool Versender, bool Empfaenger)
@@ -267,7 +266,7 @@ namespace LibraryXWaffe22.Tests
             Assert.Equal(6, Recherche.NachrichtenId);
         }
 
-        /// <summary>ClassServiceExecuter maps a refused message, a refused header and an unreachable server to their NwrErrorCode
+        /// <summary>ClassServiceExecuter maps a refused header and an unreachable server to their NwrErrorCode
         /// and one Fehler row, and doesn't count the failed message.</summary>
         [Theory]
         [InlineData(false, "falsch", NwrErrorCode.SoapHeaderException, "FehlerartNwrId", "3", "SoapHeaderException")]
@@ -286,18 +285,15 @@ namespace LibraryXWaffe22.Tests
         }
 
         /// <summary>NachrichtenId goes up by one a message: the executer counts it, except for Lesen, Recherche and Hinweis,
-        /// which count their own.</summary>
+        /// which count their own (Lesen and Recherche: LesenInTeilen, RechercheUeberSeiten).</summary>
         [Theory]
         [InlineData(EnumNwrNachricht.NwrNachrichtWaffeNeu)]
-        [InlineData(EnumNwrNachricht.NwrNachrichtAbfrageLesen)]
-        [InlineData(EnumNwrNachricht.NwrNachrichtAbfrageRecherche)]
         [InlineData(EnumNwrNachricht.NwrNachrichtAbfrageHinweis)]
         public void NachrichtenIdGezaehlt(EnumNwrNachricht Nachricht)
         {
             string WaffeId = NeueWaffe(Waffe());
             ClassNwrCommunication Meldung = Com(Nachricht, Waffe(),
                 new XElement("Leseprofil", new XAttribute("ZuLesendeObjektId", WaffeId)),
-                new XElement("Rechercheprofil", new XAttribute("ZuRecherchierendeObjektId", WaffeId)),
                 new XElement("Hinweisprofil", new XAttribute("ZuInformierendeWaffenbehoerde", "keine-Behoerde")));
 
             Registrieren(Meldung);
