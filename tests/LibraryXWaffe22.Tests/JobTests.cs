@@ -281,7 +281,7 @@ namespace LibraryXWaffe22.Tests
             System.Net.Sockets.TcpListener Listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             Listener.Start();
             bool Gezeigt = false;
-            System.Threading.Tasks.Task Nwr = System.Threading.Tasks.Task.Run(() =>
+            System.Threading.Thread Nwr = new System.Threading.Thread(() =>
             {
                 using (System.Net.Sockets.TcpClient Client = Listener.AcceptTcpClient())
                 {
@@ -289,11 +289,12 @@ namespace LibraryXWaffe22.Tests
                     Gezeigt = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Any(f => f.GetType().Name == "FormTask" && f.Visible);
                 }
             });
+            Nwr.Start();
             ClassNwrCommunication Neu = Kommunikation(EnumNwrNachricht.NwrNachrichtWaffeNeu, ((System.Net.IPEndPoint)Listener.LocalEndpoint).Port, Waffe());
             Xml(Neu).Element("Config").SetAttributeValue("ShowWaitDialog", true);
 
             Assert.Equal(NwrErrorCode.WebException, Execute(Neu));
-            Nwr.Wait();
+            Nwr.Join();
             Listener.Stop();
             Assert.True(Gezeigt);
             Assert.Empty(System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>());
