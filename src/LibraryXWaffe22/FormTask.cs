@@ -33,7 +33,10 @@ namespace LibraryXWaffe22
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
-            Application.DoEvents();
+            if (disposing)
+            {
+                Application.DoEvents();
+            }
         }
     }
 }

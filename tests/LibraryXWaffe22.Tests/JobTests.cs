@@ -33,9 +33,9 @@ namespace LibraryXWaffe22.Tests
         /// <summary>A Lesen of one register ID as the host sends it.</summary>
         private ClassNwrCommunication Lesen(string Id)
         {
-            ClassNwrCommunication Lesen = Com(EnumNwrNachricht.NwrNachrichtAbfrageLesen, new XElement("Leseprofil", new XAttribute("ZuLesendeObjektId", Id)));
-            Assert.Equal(NwrErrorCode.Success, Execute(Lesen));
-            return Lesen;
+            ClassNwrCommunication Abfrage = Com(EnumNwrNachricht.NwrNachrichtAbfrageLesen, new XElement("Leseprofil", new XAttribute("ZuLesendeObjektId", Id)));
+            Assert.Equal(NwrErrorCode.Success, Execute(Abfrage));
+            return Abfrage;
         }
 
         /// <summary>The register no longer knows the ID: a Lesen gives the Fehler row of an unknown ID.</summary>
@@ -288,7 +288,7 @@ namespace LibraryXWaffe22.Tests
                     Client.GetStream().Read(new byte[4096], 0, 4096);
                     Gezeigt = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Any(f => f.GetType().Name == "FormTask" && f.Visible);
                 }
-            });
+            }) { IsBackground = true };
             Nwr.Start();
             ClassNwrCommunication Neu = Kommunikation(EnumNwrNachricht.NwrNachrichtWaffeNeu, ((System.Net.IPEndPoint)Listener.LocalEndpoint).Port, Waffe());
             Xml(Neu).Element("Config").SetAttributeValue("ShowWaitDialog", true);

@@ -291,9 +291,7 @@ namespace LibraryXWaffe22.Tests
         [InlineData(EnumNwrNachricht.NwrNachrichtAbfrageHinweis)]
         public void NachrichtenIdGezaehlt(EnumNwrNachricht Nachricht)
         {
-            string WaffeId = NeueWaffe(Waffe());
-            ClassNwrCommunication Meldung = Com(Nachricht, Waffe(),
-                new XElement("Leseprofil", new XAttribute("ZuLesendeObjektId", WaffeId)),
+            ClassNwrCommunication Meldung = Com(Nachricht, Waffe(), new XElement("Leseprofil"),
                 new XElement("Hinweisprofil", new XAttribute("ZuInformierendeWaffenbehoerde", "keine-Behoerde")));
 
             Registrieren(Meldung);
