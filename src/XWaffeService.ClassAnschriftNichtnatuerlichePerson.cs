@@ -20,6 +20,7 @@ namespace LibraryXWaffe22
                 }
             }
 
+            System.Array.Resize(ref array, nIndex);
             return array;
         }
 

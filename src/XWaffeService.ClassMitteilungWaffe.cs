@@ -274,7 +274,7 @@ namespace LibraryXWaffe22
 
         private bool Validate(Waffe Waffe)
         {
-            if (Waffe.herstellerbezeichnung == null || Waffe.herstellerbezeichnung.Length != 1)
+            if (Waffe.herstellerbezeichnung == null || Waffe.herstellerbezeichnung.Length == 0)
             {
                 AddWarning("Pflichtfeld \"herstellerbezeichnung\" nicht gefüllt");
             }

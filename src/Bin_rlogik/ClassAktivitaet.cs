@@ -279,7 +279,7 @@ namespace LibraryXWaffe22
             oData.registrierungsdatum = Source.Registrierungsdatum;
             oData.registrierungsdatumSpecified = !ComDateTime.IsNullDate(Source.Registrierungsdatum);
 
-            if (Source.verbautesWaffenteilID != null)
+            if (!string.IsNullOrEmpty(Source.verbautesWaffenteilID))
             {
                 string[] tmp = Source.verbautesWaffenteilID.Split(',');
                 oData.verbautesWaffenteilID = tmp;

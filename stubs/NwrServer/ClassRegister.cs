@@ -343,14 +343,15 @@ namespace NwrServer
         private void Recherche(abfragerecherche411 anfrage, antwortrecherche412 antwort)
         {
             string id = anfrage.rechercheprofil?.zuRecherchierendeObjektID?.Trim();
-            Rechercheergebnis r = new Rechercheergebnis { recherchierteID = id };
-            antwort.rechercheergebnis = new[] { r };
             if (string.IsNullOrEmpty(id) || !m_Objekte.TryGetValue(id, out Eintrag e))
             {
+                // an error answer holds no rechercheergebnis
                 antwort.fehlermeldung = new[] { FehlerEintrag("1001", "Die ID " + id + " ist im Register nicht bekannt.") };
                 antwort.anzahlTreffer = "0";
                 return;
             }
+            Rechercheergebnis r = new Rechercheergebnis { recherchierteID = id };
+            antwort.rechercheergebnis = new[] { r };
 
             // the object itself and every stored object that refers to it, Seitengroesse of them per answer
             List<Eintrag> treffer = new[] { e }.Concat(Alle.Where(x => x != e && Verweise(x).Contains(id)))

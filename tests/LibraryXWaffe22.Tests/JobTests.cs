@@ -9,14 +9,16 @@ using static LibraryXWaffe22.Tests.TestHost;
 namespace LibraryXWaffe22.Tests
 {
     /// <summary>One test a job, against the NWR server stand-in: the portal services, the Abfragen and the Mitteilungen of each
-    /// kind of object, as the host sends them; 32 of the 74 message kinds are sent.</summary>
+    /// kind of object, as the host sends them; 33 of the 74 message kinds are sent.</summary>
     [Collection("Nwr")]
     public class JobTests
     {
         private readonly int m_Port;
+        private readonly ClassNwrServer m_Server;
 
         public JobTests(ServerFixture Fixture)
         {
+            m_Server = Fixture.Server;
             m_Port = Fixture.Server.Port;
         }
 
@@ -104,6 +106,11 @@ namespace LibraryXWaffe22.Tests
             XElement Gelesen = Assert.Single(Zeilen(Lesen(WaffeId), "Inhaltsdaten", "RegistrierteWaffe"));
             Assert.Equal(Seriennummer, (string)Gelesen.Attribute("Seriennummer1"));
             Assert.Equal("1040", (string)Gelesen.Attribute("MunitionsbezeichnungKaliber1NwrId"));
+
+            // the Abfragegrund of the host's Leseprofil goes out
+            string Anfrage = Gesendet(Port => Kommunikation(EnumNwrNachricht.NwrNachrichtAbfrageLesen, Port,
+                new XElement("Leseprofil", new XAttribute("ZuLesendeObjektId", WaffeId), new XAttribute("AbfragegrundNwrId", "3"))));
+            Assert.Contains("<code xmlns=\"\">3</code></abfragegrund>", Anfrage);
         }
 
         [Fact]
@@ -116,6 +123,12 @@ namespace LibraryXWaffe22.Tests
             Registrieren(Recherche);
             Assert.Equal(WaffeId, (string)Xml(Recherche).Element("Rechercheergebnis").Attribute("RecherchierteId"));
             Assert.Contains(Zeilen(Recherche, "Rechercheergebnis", "RegistrierteWaffe"), z => (string)z.Attribute("WaffeId") == WaffeId);
+
+            // an answer without rechercheergebnis: its Fehler row
+            ClassNwrCommunication Unbekannt = Com(EnumNwrNachricht.NwrNachrichtAbfrageRecherche,
+                new XElement("Rechercheprofil", new XAttribute("ZuRecherchierendeObjektId", "W999999999")));
+            Assert.Equal(NwrErrorCode.Success, Execute(Unbekannt));
+            Assert.Equal("1001", (string)Assert.Single(Zeilen(Unbekannt, "Fehler")).Attribute("Fehlernummer"));
         }
 
         private static XElement HinweisDaten(string BetroffenesObjekt)
@@ -188,6 +201,13 @@ namespace LibraryXWaffe22.Tests
                 Aktivitaet("6", WaffeId, new XElement("Vernichtung", new XAttribute("Vernichtungsdatum", "2024-05-01"), new XAttribute("VernichterId", "05315000"))));
             Assert.Equal(WaffeId, Registrieren(Vernichten));
             Assert.StartsWith("K", Vernichten.Rueckmeldung.RegistrierteAktivitaetId);
+
+            // a Registrierung without verbaute Waffenteile names none
+            ClassNwrCommunication Registrierung = Com(EnumNwrNachricht.NwrNachrichtWaffeZusammenbauen, Aktivitaet("18", WaffeId,
+                new XElement("Registrierung", new XAttribute("ErstregistrierungsartCode", "1"), new XAttribute("verbautesWaffenteilID", ""))));
+            Registrieren(Registrierung);
+            XWaffe.Aktivitaet Gespeichert = (XWaffe.Aktivitaet)m_Server.Register.Objekt(Registrierung.Rueckmeldung.RegistrierteAktivitaetId);
+            Assert.Null(Assert.IsType<XWaffe.Registrierung>(Gespeichert.aktivitaetChoice.Item).verbautesWaffenteilID);
         }
 
         [Fact]

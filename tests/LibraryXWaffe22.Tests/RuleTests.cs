@@ -69,6 +69,22 @@ namespace LibraryXWaffe22.Tests
             Assert.Contains(Zeile, Simulieren(Nachricht, Connection));
         }
 
+        /// <summary>An address with an Auszugdatum is no anschrift, for a natural ("1") and a non-natural ("2") person.</summary>
+        [Theory]
+        [InlineData("1")]
+        [InlineData("2")]
+        public void SimulationAnschriftAusgezogen(string PersonArt)
+        {
+            const string AnschriftFehler = "3: Pflichtfeld \"anschrift\" nicht gefüllt";
+            XElement Connection = Person();
+            Connection.Element("Person").SetAttributeValue("IdPersonArt", PersonArt);
+            Connection.Element("Person").Add(new XElement("PersonNichtNatuerlich_Person", new XAttribute("Kurzbezeichnung", "Muster GmbH")));
+            Assert.DoesNotContain(AnschriftFehler, Simulieren(PersonNeu, Connection));
+
+            Connection.Descendants("AdresseZuPerson_Person").Single().SetAttributeValue("Auszugdatum", "2024-01-01");
+            Assert.Contains(AnschriftFehler, Simulieren(PersonNeu, Connection));
+        }
+
         /// <summary>Erlaubnis types needing an Ausweisdokument (25, 26, 27, 30), a versenderstaat (25, 26, 27, 29), an empfaengerstaat
         /// (25, 26, 29); the states come from the host's ErlaubnisVerbringung_Erlaubnis.</summary>
         [Theory]

@@ -1,5 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Xml.Linq;
 using Host;
 using jaltevio;
@@ -58,6 +62,29 @@ namespace LibraryXWaffe22.Tests
             Assert.Equal(NwrErrorCode.Success, Execute(Com));
             Assert.Empty(Fehler(Com));
             return Com.NwrId;
+        }
+
+        /// <summary>Executes the communication against a listener that takes the request and answers nothing; gives the request.</summary>
+        public static string Gesendet(Func<int, ClassNwrCommunication> Com)
+        {
+            TcpListener Listener = new TcpListener(IPAddress.Loopback, 0);
+            Listener.Start();
+            string Anfrage = "";
+            Thread Nwr = new Thread(() =>
+            {
+                using (TcpClient Client = Listener.AcceptTcpClient())
+                using (StreamReader Reader = new StreamReader(Client.GetStream()))
+                {
+                    char[] Puffer = new char[4096];
+                    for (int n; !Anfrage.Contains("Envelope>") && (n = Reader.Read(Puffer, 0, Puffer.Length)) > 0;)
+                        Anfrage += new string(Puffer, 0, n);
+                }
+            }) { IsBackground = true };
+            Nwr.Start();
+            Execute(Com(((IPEndPoint)Listener.LocalEndpoint).Port));
+            Nwr.Join();
+            Listener.Stop();
+            return Anfrage;
         }
 
         public static XElement Xml(ClassNwrCommunication Com)

@@ -74,7 +74,7 @@ namespace LibraryXWaffe22
     private XWaffe.Leseprofil CreateLeseprofil()
     {
       XWaffe.Leseprofil leseprofil = new XWaffe.Leseprofil();
-      leseprofil.abfragegrund = ClassCode.Code<XWaffe.AbfragegrundCode>("1");
+      leseprofil.abfragegrund = ClassCode.Code<XWaffe.AbfragegrundCode>(m_NwrCom.Leseprofil.AbfragegrundNwrId, "1");
       leseprofil.abfragegrundText = m_NwrCom.Leseprofil.AbfragegrundText;
       leseprofil.lesenInHistorie = m_NwrCom.Leseprofil.LesenInHistorie;
       leseprofil.zuLesendeBehoerdenID = m_NwrCom.Leseprofil.ZuLesendeBehoerdenId;
@@ -87,7 +87,7 @@ namespace LibraryXWaffe22
     {
       XWaffe.Leseprofil leseprofil = new XWaffe.Leseprofil()
       {
-        abfragegrund = ClassCode.Code<XWaffe.AbfragegrundCode>("1"),
+        abfragegrund = ClassCode.Code<XWaffe.AbfragegrundCode>(m_NwrCom.Leseprofil.AbfragegrundNwrId, "1"),
         abfragegrundText = m_NwrCom.Leseprofil.AbfragegrundText,
         lesenInHistorie = m_NwrCom.Leseprofil.LesenInHistorie,
         zuLesendeBehoerdenID = m_NwrCom.Leseprofil.ZuLesendeBehoerdenId,

@@ -64,7 +64,7 @@ namespace LibraryXWaffe22
     private int CountRechercheergebnis(XWaffe.Rechercheergebnis[] rechercheergebnis)
     {
       int count = 0;
-      foreach (XWaffe.Rechercheergebnis rech in rechercheergebnis)
+      foreach (XWaffe.Rechercheergebnis rech in rechercheergebnis ?? new XWaffe.Rechercheergebnis[0])
       {
         count += GetArrayLength(rech.registrierteAktivitaet) +
           GetArrayLength(rech.registrierteErlaubnis) +
