@@ -60,8 +60,7 @@ namespace LibraryXWaffe22
 
         private bool Erstbefuellung_Simulation()
         {
-            ClassErlaubnis<ErstbefuellteErlaubnis> ClassE = new ClassErlaubnis<ErstbefuellteErlaubnis>(m_NwrCom);
-            ErstbefuellteErlaubnis Erlaubnis = ClassE.Erlaubnis;
+            ErstbefuellteErlaubnis Erlaubnis = new ClassErlaubnis<ErstbefuellteErlaubnis>(m_NwrCom).Erlaubnis;
 
             if (Validate(Erlaubnis))
             {
@@ -85,9 +84,9 @@ namespace LibraryXWaffe22
 
         private bool Neu_Simulation()
         {
-            ClassErlaubnis<ZuPflegendeErlaubnis> ClassE = new ClassErlaubnis<ZuPflegendeErlaubnis>(m_NwrCom);
+            ClassErlaubnis<ZuPflegendeErlaubnis> erlaubnis = new ClassErlaubnis<ZuPflegendeErlaubnis>(m_NwrCom);
 
-            return Validate(ClassE.Erlaubnis);
+            return Validate(erlaubnis.Erlaubnis);
         }
 
         private bool Neu_Nwr()
