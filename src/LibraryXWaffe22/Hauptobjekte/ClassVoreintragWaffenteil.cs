@@ -22,8 +22,8 @@ namespace LibraryXWaffe22.Hauptobjekte
             {
                 return false;
             }
-            object X = 1;
-            jaltevio.xxWaffeZuErlaubnisWbk DcWaffeZuErlaubnisWbk = (jaltevio.xxWaffeZuErlaubnisWbk)DcWaffeZuErlaubnis.WaffeZuErlaubnisWbk_WaffeZuErlaubnis.Item(ref X);
+            object Idx = 1;
+            jaltevio.xxWaffeZuErlaubnisWbk DcWaffeZuErlaubnisWbk = (jaltevio.xxWaffeZuErlaubnisWbk)DcWaffeZuErlaubnis.WaffeZuErlaubnisWbk_WaffeZuErlaubnis.Item(ref Idx);
             m_Entity.voreintragWaffenteilID = DcWaffeZuErlaubnisWbk.VoreintragNwrId;
             m_Entity.waffenteilID = DcWaffe.NwrId;
             m_Entity.erlaubnisID = DcWaffeZuErlaubnis.Erlaubnis.NwrId;
