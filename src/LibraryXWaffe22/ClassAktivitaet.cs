@@ -281,8 +281,7 @@ namespace LibraryXWaffe22
 
             if (!string.IsNullOrEmpty(Source.verbautesWaffenteilID))
             {
-                string[] tmp = Source.verbautesWaffenteilID.Split(',');
-                oData.verbautesWaffenteilID = tmp;
+                oData.verbautesWaffenteilID = Source.verbautesWaffenteilID.Split(',');
             }
 
 
