@@ -1521,7 +1521,7 @@ namespace LibraryXWaffe22
 
             int i = 0;
             Int32.TryParse(Source.laufendeNummer, out i);
-            CopyWaffenteil((Waffenteil)Source.zuRegistrierendesWaffenteil, Dest, i);
+            CopyWaffenteil(Source.zuRegistrierendesWaffenteil, Dest, i);
         }
 
         private static jaltevio.EnumXWaffeWaffeTyp GetXWaffeTyp(Waffe waffe)
@@ -1591,7 +1591,7 @@ namespace LibraryXWaffe22
 
             int i = 0;
             Int32.TryParse(Source.laufendeNummer, out i);
-            CopyWaffenteil((Waffenteil)Source.zuRegistrierendesWaffenteil, Dest, i);
+            CopyWaffenteil(Source.zuRegistrierendesWaffenteil, Dest, i);
         }
 
         private static void CopyAngabenZerlegung(AngabenZerlegung Source, jaltevio.ClassNwrAngabenZerlegung Dest)
@@ -1631,8 +1631,8 @@ namespace LibraryXWaffe22
             Type t = Source.bearbeiteteWaffeWaffenteil.Item.GetType();
             if (t == typeof(Waffe)) CopyWaffe((Waffe)Source.bearbeiteteWaffeWaffenteil.Item, Dest.BearbeiteteWaffe, 1);
             else if (t == typeof(Waffenteil)) CopyWaffenteil((Waffenteil)Source.bearbeiteteWaffeWaffenteil.Item, Dest.BearbeitetesWaffenteil, 1);
-            CopyWaffenteil((Waffenteil)Source.eingebautesWaffenteil, Dest.EingebautesWaffenteil, 1);
-            CopyWaffenteil((Waffenteil)Source.ausgebautesWaffenteil, Dest.AusgebautesWaffenteil, 1);
+            CopyWaffenteil(Source.eingebautesWaffenteil, Dest.EingebautesWaffenteil, 1);
+            CopyWaffenteil(Source.ausgebautesWaffenteil, Dest.AusgebautesWaffenteil, 1);
             Dest.ArtDesAustauschesNwrId = Source.artdesAustausches.code;
             Dest.DatumAustausch = Source.datumAustausch;
             Dest.Update();
@@ -1673,8 +1673,8 @@ namespace LibraryXWaffe22
             Type t = Source.umgebauteWaffeWaffenteil.Item.GetType();
             if (t == typeof(Waffe)) CopyWaffe((Waffe)Source.umgebauteWaffeWaffenteil.Item, Dest.UmgebauteWaffe, 1);
             else if (t == typeof(Waffenteil)) CopyWaffenteil((Waffenteil)Source.umgebauteWaffeWaffenteil.Item, Dest.UmgebautesWaffenteil, 1);
-            CopyWaffe((Waffe)Source.geaenderteWaffe, Dest.GeaenderteWaffe, 1);
-            CopyWaffenteil((Waffenteil[])Source.geaendertesWaffenteil, Dest.GeaendertesWaffenteil, 1);
+            CopyWaffe(Source.geaenderteWaffe, Dest.GeaenderteWaffe, 1);
+            CopyWaffenteil(Source.geaendertesWaffenteil, Dest.GeaendertesWaffenteil, 1);
             Dest.Umbaudatum = Source.umbaudatum;
             Dest.Update();
         }
