@@ -1302,9 +1302,9 @@ namespace LibraryXWaffe22
             Dest.ObersteId = Source.obersteID;
             if (Source.zugeordneteID != null)
             {
-                foreach (var l in Source.zugeordneteID)
+                foreach (var zugeordneteId in Source.zugeordneteID)
                 {
-                    Dest.ZugeordneteId.Add(l.uebergeordneteID, l.objektID);
+                    Dest.ZugeordneteId.Add(zugeordneteId.uebergeordneteID, zugeordneteId.objektID);
                 }
             }
         }
@@ -1519,9 +1519,9 @@ namespace LibraryXWaffe22
             if (Source == null || Dest == null)
                 return;
 
-            int i = 0;
-            Int32.TryParse(Source.laufendeNummer, out i);
-            CopyWaffenteil(Source.zuRegistrierendesWaffenteil, Dest, i);
+            int laufendeNummer = 0;
+            Int32.TryParse(Source.laufendeNummer, out laufendeNummer);
+            CopyWaffenteil(Source.zuRegistrierendesWaffenteil, Dest, laufendeNummer);
         }
 
         private static jaltevio.EnumXWaffeWaffeTyp GetXWaffeTyp(Waffe waffe)
@@ -1589,9 +1589,9 @@ namespace LibraryXWaffe22
             if (Source == null || Dest == null)
                 return;
 
-            int i = 0;
-            Int32.TryParse(Source.laufendeNummer, out i);
-            CopyWaffenteil(Source.zuRegistrierendesWaffenteil, Dest, i);
+            int laufendeNummer = 0;
+            Int32.TryParse(Source.laufendeNummer, out laufendeNummer);
+            CopyWaffenteil(Source.zuRegistrierendesWaffenteil, Dest, laufendeNummer);
         }
 
         private static void CopyAngabenZerlegung(AngabenZerlegung Source, jaltevio.ClassNwrAngabenZerlegung Dest)
