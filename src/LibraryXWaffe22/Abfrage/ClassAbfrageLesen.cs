@@ -17,11 +17,11 @@ namespace LibraryXWaffe22
     {
       if (m_Service != null)
       {
-        System.Security.Cryptography.X509Certificates.X509Certificate2 foo;
+        System.Security.Cryptography.X509Certificates.X509Certificate2 cert2;
         foreach (System.Security.Cryptography.X509Certificates.X509Certificate cert in m_Service.ClientCertificates)
         {
-          foo = (System.Security.Cryptography.X509Certificates.X509Certificate2)cert;
-          foo.Reset();
+          cert2 = (System.Security.Cryptography.X509Certificates.X509Certificate2)cert;
+          cert2.Reset();
         }
         m_Service.ClientCertificates.Clear();
       }
