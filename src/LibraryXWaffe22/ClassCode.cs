@@ -87,11 +87,11 @@ namespace LibraryXWaffe22
         private static jaltevio.xxWaffeHersteller GetWaffeHersteller(jaltevio.xxConnection Connection, string NwrId)
         {
             Connection.LoadAllWaffeHersteller();
-            foreach (jaltevio.xxWaffeHersteller nwrId in Connection.ListWaffeHersteller)
+            foreach (jaltevio.xxWaffeHersteller hersteller in Connection.ListWaffeHersteller)
             {
-                if ((nwrId.NwrId != null) && (nwrId.NwrId.Equals(NwrId)))
+                if ((hersteller.NwrId != null) && (hersteller.NwrId.Equals(NwrId)))
                 {
-                    return nwrId;
+                    return hersteller;
                 }
             }
             return null;
@@ -100,11 +100,11 @@ namespace LibraryXWaffe22
         private static jaltevio.xxWaffeKaliber GetWaffeKaliber(jaltevio.xxConnection Connection, string NwrId)
         {
             Connection.LoadAllWaffeKaliber();
-            foreach (jaltevio.xxWaffeKaliber nwrId in Connection.ListWaffeKaliber)
+            foreach (jaltevio.xxWaffeKaliber kaliber in Connection.ListWaffeKaliber)
             {
-                if ((nwrId.NwrId != null) && (nwrId.NwrId.Equals(NwrId)))
+                if ((kaliber.NwrId != null) && (kaliber.NwrId.Equals(NwrId)))
                 {
-                    return nwrId;
+                    return kaliber;
                 }
             }
             return null;
