@@ -53,7 +53,7 @@ namespace LibraryXWaffe22
 
                 // Client certificate
                 X509Certificate2 Cert = Certificate.GetCertificateFromConfig(Config);
-                Serv.ClientCertificates.Add((X509Certificate)Cert);
+                Serv.ClientCertificates.Add(Cert);
             }
 
             // Workoffice-BVA Proxy
@@ -62,7 +62,7 @@ namespace LibraryXWaffe22
                 UriBuilder Address = new UriBuilder(Config.WorkofficeBvaProxyHost);
                 if (Config.WorkofficeBvaProxyPort > 0)
                 {
-                    Address.Port = (int)Config.WorkofficeBvaProxyPort;
+                    Address.Port = Config.WorkofficeBvaProxyPort;
                 }
                 Serv.Url = Address.Uri.AbsoluteUri;
             }
