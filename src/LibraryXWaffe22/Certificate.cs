@@ -19,12 +19,12 @@ namespace LibraryXWaffe22
         {
             byte[] certbytes;
 
-            var tmp = Config.SSLCertificateData;
-            if (tmp == null)
+            var certificateData = Config.SSLCertificateData;
+            if (certificateData == null)
                 return null;
 
-            certbytes = new byte[tmp.Length];
-            tmp.CopyTo(certbytes, 0);
+            certbytes = new byte[certificateData.Length];
+            certificateData.CopyTo(certbytes, 0);
 
             try
             {
