@@ -167,49 +167,49 @@ namespace LibraryXWaffe22.XWaffe {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private WaffenteilKorrigieren_v2_2CompletedEventHandler ba;
+        private WaffenteilKorrigieren_v2_2CompletedEventHandler waffenteilKorrigieren_v2_2CompletedField;
         
-        private WaffenteilSofortstorno_v2_2CompletedEventHandler bb;
+        private WaffenteilSofortstorno_v2_2CompletedEventHandler waffenteilSofortstorno_v2_2CompletedField;
         
-        private WaffenteilZustaendigkeitswechsel_v2_2CompletedEventHandler bc;
+        private WaffenteilZustaendigkeitswechsel_v2_2CompletedEventHandler waffenteilZustaendigkeitswechsel_v2_2CompletedField;
         
-        private WaffenteilErwerben_v2_2CompletedEventHandler bd;
+        private WaffenteilErwerben_v2_2CompletedEventHandler waffenteilErwerben_v2_2CompletedField;
         
-        private WaffenteilUeberlassen_v2_2CompletedEventHandler be;
+        private WaffenteilUeberlassen_v2_2CompletedEventHandler waffenteilUeberlassen_v2_2CompletedField;
         
-        private WaffenteilZerlegen_v2_2CompletedEventHandler bf;
+        private WaffenteilZerlegen_v2_2CompletedEventHandler waffenteilZerlegen_v2_2CompletedField;
         
-        private WaffenteilZusammenbauen_v2_2CompletedEventHandler bg;
+        private WaffenteilZusammenbauen_v2_2CompletedEventHandler waffenteilZusammenbauen_v2_2CompletedField;
         
-        private WaffenteilWaffenteilEntnehmen_v2_2CompletedEventHandler bh;
+        private WaffenteilWaffenteilEntnehmen_v2_2CompletedEventHandler waffenteilWaffenteilEntnehmen_v2_2CompletedField;
         
-        private WaffenteilWaffenteilHinzufuegen_v2_2CompletedEventHandler bi;
+        private WaffenteilWaffenteilHinzufuegen_v2_2CompletedEventHandler waffenteilWaffenteilHinzufuegen_v2_2CompletedField;
         
-        private WaffenteilVerloren_v2_2CompletedEventHandler bj;
+        private WaffenteilVerloren_v2_2CompletedEventHandler waffenteilVerloren_v2_2CompletedField;
         
-        private WaffenteilVernichten_v2_2CompletedEventHandler bk;
+        private WaffenteilVernichten_v2_2CompletedEventHandler waffenteilVernichten_v2_2CompletedField;
         
-        private WaffenteilLoeschen_v2_2CompletedEventHandler bl;
+        private WaffenteilLoeschen_v2_2CompletedEventHandler waffenteilLoeschen_v2_2CompletedField;
         
-        private WaffenteilNeuregistrieren_v2_2CompletedEventHandler bm;
+        private WaffenteilNeuregistrieren_v2_2CompletedEventHandler waffenteilNeuregistrieren_v2_2CompletedField;
         
-        private WaffenteilFertigmelden_v2_2CompletedEventHandler bn;
+        private WaffenteilFertigmelden_v2_2CompletedEventHandler waffenteilFertigmelden_v2_2CompletedField;
         
-        private WaffenteilUnbrauchbarMachen_v2_2CompletedEventHandler bo;
+        private WaffenteilUnbrauchbarMachen_v2_2CompletedEventHandler waffenteilUnbrauchbarMachen_v2_2CompletedField;
         
-        private ErlaubnisNeu_v2_2CompletedEventHandler bp;
+        private ErlaubnisNeu_v2_2CompletedEventHandler erlaubnisNeu_v2_2CompletedField;
         
-        private ErlaubnisErstbefuellung_v2_2CompletedEventHandler bq;
+        private ErlaubnisErstbefuellung_v2_2CompletedEventHandler erlaubnisErstbefuellung_v2_2CompletedField;
         
-        private ErlaubnisFortschreiben_v2_2CompletedEventHandler br;
+        private ErlaubnisFortschreiben_v2_2CompletedEventHandler erlaubnisFortschreiben_v2_2CompletedField;
         
-        private ErlaubnisKorrigieren_v2_2CompletedEventHandler bs;
+        private ErlaubnisKorrigieren_v2_2CompletedEventHandler erlaubnisKorrigieren_v2_2CompletedField;
         
-        private ErlaubnisLoeschen_v2_2CompletedEventHandler bt;
+        private ErlaubnisLoeschen_v2_2CompletedEventHandler erlaubnisLoeschen_v2_2CompletedField;
         
-        private ErlaubnisSofortstorno_v2_2CompletedEventHandler bu;
+        private ErlaubnisSofortstorno_v2_2CompletedEventHandler erlaubnisSofortstorno_v2_2CompletedField;
         
-        private ErlaubnisZustaendigkeitswechsel_v2_2CompletedEventHandler bv;
+        private ErlaubnisZustaendigkeitswechsel_v2_2CompletedEventHandler erlaubnisZustaendigkeitswechsel_v2_2CompletedField;
         
         /// <remarks/>
         public XWaffeService() {

@@ -26,9 +26,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisLoeschen_v2_2OperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.erlaubnisLoeschen_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new ErlaubnisLoeschen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.erlaubnisLoeschen_v2_2CompletedField(this, new ErlaubnisLoeschen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -54,9 +54,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisSofortstorno_v2_2OperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.erlaubnisSofortstorno_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new ErlaubnisSofortstorno_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.erlaubnisSofortstorno_v2_2CompletedField(this, new ErlaubnisSofortstorno_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,9 +82,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisZustaendigkeitswechsel_v2_2OperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.erlaubnisZustaendigkeitswechsel_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new ErlaubnisZustaendigkeitswechsel_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.erlaubnisZustaendigkeitswechsel_v2_2CompletedField(this, new ErlaubnisZustaendigkeitswechsel_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

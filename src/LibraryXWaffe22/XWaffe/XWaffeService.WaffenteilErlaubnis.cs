@@ -16,9 +16,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilZusammenbauen_v2_2OperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.waffenteilZusammenbauen_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new WaffenteilZusammenbauen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilZusammenbauen_v2_2CompletedField(this, new WaffenteilZusammenbauen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -44,9 +44,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilWaffenteilEntnehmen_v2_2OperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.waffenteilWaffenteilEntnehmen_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new WaffenteilWaffenteilEntnehmen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilWaffenteilEntnehmen_v2_2CompletedField(this, new WaffenteilWaffenteilEntnehmen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +72,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilWaffenteilHinzufuegen_v2_2OperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.waffenteilWaffenteilHinzufuegen_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new WaffenteilWaffenteilHinzufuegen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilWaffenteilHinzufuegen_v2_2CompletedField(this, new WaffenteilWaffenteilHinzufuegen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilVerloren_v2_2OperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.waffenteilVerloren_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new WaffenteilVerloren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilVerloren_v2_2CompletedField(this, new WaffenteilVerloren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilVernichten_v2_2OperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.waffenteilVernichten_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new WaffenteilVernichten_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilVernichten_v2_2CompletedField(this, new WaffenteilVernichten_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +156,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilLoeschen_v2_2OperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.waffenteilLoeschen_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new WaffenteilLoeschen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilLoeschen_v2_2CompletedField(this, new WaffenteilLoeschen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilNeuregistrieren_v2_2OperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.waffenteilNeuregistrieren_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new WaffenteilNeuregistrieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilNeuregistrieren_v2_2CompletedField(this, new WaffenteilNeuregistrieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilFertigmelden_v2_2OperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.waffenteilFertigmelden_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new WaffenteilFertigmelden_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilFertigmelden_v2_2CompletedField(this, new WaffenteilFertigmelden_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilUnbrauchbarMachen_v2_2OperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.waffenteilUnbrauchbarMachen_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new WaffenteilUnbrauchbarMachen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilUnbrauchbarMachen_v2_2CompletedField(this, new WaffenteilUnbrauchbarMachen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisNeu_v2_2OperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.erlaubnisNeu_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new ErlaubnisNeu_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.erlaubnisNeu_v2_2CompletedField(this, new ErlaubnisNeu_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisErstbefuellung_v2_2OperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.erlaubnisErstbefuellung_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new ErlaubnisErstbefuellung_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.erlaubnisErstbefuellung_v2_2CompletedField(this, new ErlaubnisErstbefuellung_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisFortschreiben_v2_2OperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.erlaubnisFortschreiben_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new ErlaubnisFortschreiben_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.erlaubnisFortschreiben_v2_2CompletedField(this, new ErlaubnisFortschreiben_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnErlaubnisKorrigieren_v2_2OperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.erlaubnisKorrigieren_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new ErlaubnisKorrigieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.erlaubnisKorrigieren_v2_2CompletedField(this, new ErlaubnisKorrigieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

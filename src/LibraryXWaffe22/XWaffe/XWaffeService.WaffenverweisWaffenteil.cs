@@ -228,9 +228,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilKorrigieren_v2_2OperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.waffenteilKorrigieren_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new WaffenteilKorrigieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilKorrigieren_v2_2CompletedField(this, new WaffenteilKorrigieren_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +258,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilSofortstorno_v2_2OperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.waffenteilSofortstorno_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new WaffenteilSofortstorno_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilSofortstorno_v2_2CompletedField(this, new WaffenteilSofortstorno_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilZustaendigkeitswechsel_v2_2OperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.waffenteilZustaendigkeitswechsel_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new WaffenteilZustaendigkeitswechsel_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilZustaendigkeitswechsel_v2_2CompletedField(this, new WaffenteilZustaendigkeitswechsel_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilErwerben_v2_2OperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.waffenteilErwerben_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new WaffenteilErwerben_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilErwerben_v2_2CompletedField(this, new WaffenteilErwerben_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilUeberlassen_v2_2OperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.waffenteilUeberlassen_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new WaffenteilUeberlassen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilUeberlassen_v2_2CompletedField(this, new WaffenteilUeberlassen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -378,9 +378,9 @@ namespace LibraryXWaffe22.XWaffe {
         }
         
         private void OnWaffenteilZerlegen_v2_2OperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.waffenteilZerlegen_v2_2CompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new WaffenteilZerlegen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.waffenteilZerlegen_v2_2CompletedField(this, new WaffenteilZerlegen_v2_2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
