@@ -8,7 +8,7 @@ namespace LibraryXWaffe22.XWaffe
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class Zuordnung : object
+    public class Zuordnung
     {
         private string zugeordnetZuIDField;
         private ZuordnungsartCode zuordnungsartField;
